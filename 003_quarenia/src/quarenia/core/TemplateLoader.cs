@@ -1,0 +1,88 @@
+using UnityEngine;
+using System.Collections.Generic;
+using System;
+using System.Reflection;
+using pelnovia.core;
+namespace quarenia.core
+{
+    /// <summary>
+    /// 根据配置文件生成模板数据，生成的数据位于TemplateData中
+    /// 
+    /// 类似TemplateXXX;是模板里的数据内容,下面的相关的方法也很容易理解.
+    /// 
+    /// //模板数据取到以后可以用下面的方法查询
+    /// //XXXXTemplate template = XXXTemplate.GetTemplate(20); 取出对应的ID的模板数据
+    /// //XXXTemplate[] arry = XXXTemplate.GetAll();  取出所有模板
+    /// //IDictionary<int, XXXTemplate> dictionary = XXXXTemplate.GetDataMap(); 取出模板mapdata
+    /// //判断模板是否存在
+    /// //bool haveTemplate = XXXXTemplate.HasTemplate(20);
+    /// //bool have1 = XXXTemplate.Query(x => x.Lv > 30 && x.Lv < 60) != null;
+    /// </summary>
+    public class TemplateLoader : MonoBehaviour
+    {
+        /// <summary>
+        /// 模板资源
+        /// </summary>
+        public TextAsset[] TemplateAssets;
+
+        private TemplateDataSet dataSet = new TemplateDataSet();
+
+        void Start()
+        {
+            // Types are resolved from the assembly that called Start, so a CSV name must match a
+            // type defined there.
+            var asm = Assembly.GetCallingAssembly();
+            asm = Assembly.Load(asm.FullName);
+            foreach (TextAsset templateData in TemplateAssets)
+            {
+                try
+                {
+                    // The asset name without ".csv" must equal the row type name; with no such
+                    // type, asm.GetType returns null.
+                    string filename = templateData.name.Replace(".csv", "");
+
+                    if (!dataSet.LoadDataWithString(asm.GetType(filename), templateData.text))
+                    {
+                        if (Debug.unityLogger.logEnabled)
+                            Debug.LogError(dataSet.Error != null ? dataSet.Error : "Error On Load csv :" + templateData.name);
+                        // A load failure stops the loop, so later assets are not loaded; an Error
+                        // after a successful load throws and only skips this asset.
+                        break;
+                    }
+                    if (!string.IsNullOrEmpty(dataSet.Error))
+                    {
+                        throw new Exception(dataSet.Error);
+                    }
+
+                    // The holder type is the row type name plus "Data", e.g. rows of Item go into
+                    // ItemData.
+                    string startupType = filename + "Data";
+
+                    Type type = asm.GetType(startupType);
+                    //初始化模板数据生成的类
+
+                    if (type != null && type.BaseType != null)
+                    {
+                        // Init is invoked as static with (instance, dataSet); a holder lacking a
+                        // matching static Init fails here and is logged per asset.
+                        MethodInfo methodInfo = type.GetMethod("Init");
+                        if (methodInfo == null) methodInfo = type.BaseType.GetMethod("Init");
+                        if (methodInfo != null)
+                        {
+                            object obj = Activator.CreateInstance(type);
+                            methodInfo.Invoke(null, new object[] {obj, dataSet});
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    if (Debug.unityLogger.logEnabled)
+                        Debug.LogErrorFormat(
+                            "Template init error! \nTemplate file is < {0}.csv >!\n"
+                            , templateData.name);
+                    Debug.LogException(ex);
+                }
+            }
+        }
+    }
+}

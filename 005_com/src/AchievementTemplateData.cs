@@ -1,0 +1,11 @@
+using UnityEngine;
+using quarenia.core;
+
+/// <summary>
+/// Achievement rows by int key; adds nothing to the base dictionary.
+/// </summary>
+public class AchievementTemplateData : TemplateDict<int, AchievementTemplate>
+{
+
+
+}

@@ -1,0 +1,215 @@
+using System;
+using quarenia.core;
+
+/// <summary>
+/// One artifact row keyed by q_id; q_model, q_icon and q_name pack several variants into one
+/// string, parsed again on every call.
+/// </summary>
+[System.Serializable]
+[ConfigStructAttr]
+public class ArtifactTemplate : ITemplate<int>
+{
+    public int q_id;
+
+    public int q_show;
+
+    public int q_type;
+
+    public int q_type_name;
+    /// <summary>
+    /// 1:5:0,2:6:0
+    /// </summary>
+    public string q_model;
+    /// <summary>
+    /// 1:5031;2:5032
+    /// </summary>
+    public string q_name;
+
+    public string q_attribute;
+
+    public string q_cosume;
+
+
+    public int s_type;
+
+    public string q_icon;
+
+    public int q_starUpCost;
+
+    public int q_getWay;
+
+    public int q_maxLevel;
+
+    public int q_maxStar;
+
+    public float q_artifactscale;
+
+    public ArtifactTemplate()
+    {
+    }
+
+    /// <summary>
+    /// 获取不同职业和性别对应的资源值 举例：字符串格式为： 1:4011:0;2:4012:0;3:4011:0 参数为1 性别为0时， 则取出4011
+    /// </summary>
+    private string GetValueByOCCAndSex(string str, int occ, int sex)
+    {
+        string[] temp = str.Split(';');
+        string rst = string.Empty;
+        if (temp.Length > 1)
+        {
+            // The first matching entry wins; once rst is set, later entries are skipped.
+            for (int i = 0, max = temp.Length; i < max; i++)
+            {
+                string[] Strs = temp[i].Split(',');
+                if (Strs.Length > 1)
+                {
+                    for (int j = 0; j < Strs.Length; j++)
+                    {
+                        if (rst == string.Empty)
+                        {
+                            rst = GetValue(Strs[j], occ, sex);
+                        }
+                        else
+                        {
+                            break;
+                        }
+                    }
+                }
+                else if (rst == string.Empty)
+                {
+                    rst = GetValue(Strs[0], occ, sex);
+                }
+            }
+        }
+        else if (temp.Length == 1 && rst == string.Empty)
+        {
+            rst = GetValue(temp[0], occ, sex);
+        }
+        return rst;
+    }
+
+    //1:5023:0
+    private string GetValue(string str, int occ, int sex)
+    {
+        // Entries are occ:sex:value, and 0 in occ or sex matches anything, so "2:0:7" gives "7"
+        // for occ 2 with either sex.
+        int c_occ = 0;
+        int c_sex = 0;
+        string[] temp = str.Split(':');
+        if (temp.Length > 2)
+        {
+            // A field that fails to parse stays 0 and so acts as a wildcard; fields after the
+            // third are ignored.
+            int.TryParse(temp[0], out c_occ);
+            int.TryParse(temp[1], out c_sex);
+            if (c_occ == occ || c_occ == 0)
+            {
+                if (c_sex == sex || c_sex == 0)
+                {
+                    return temp[2];
+                }
+            }
+        }
+        return string.Empty;
+    }
+    /// <summary>
+    /// 0 when q_model is empty, nothing matches or the value is not an integer; "1:0:5;2:0:6" with
+    /// occ 2 gives 6.
+    /// </summary>
+    public int GetModleID(int occ, int sex)
+    {
+        if (q_model != string.Empty)
+        {
+            int modelId = 0;
+            int.TryParse(GetValueByOCCAndSex(q_model, occ, sex), out modelId);
+            return modelId;
+        }
+        return 0;
+    }
+
+    /// <summary>
+    /// Entries are occ:icon joined by ';'. Several need an exact occ match: "1:a;2:b" gives "b" for
+    /// 2 and empty for 3. A lone entry matches any occ.
+    /// </summary>
+    public string GetIconName(int occ)
+    {
+        if (q_icon != string.Empty)
+        {
+            string[] iconArry = q_icon.Split(';');
+            if (iconArry.Length > 1)
+            {
+                for (int i = 0, max = iconArry.Length; i < max; i++)
+                {
+                    string iconStr = iconArry[i];
+                    string[] iconZoom = iconStr.Split(':');
+                    if (iconZoom.Length > 1)
+                    {
+                        int tempOcc = 0;
+                        int.TryParse(iconZoom[0], out tempOcc);
+                        if (tempOcc == occ)
+                        {
+                            return iconZoom[1];
+                        }
+                    }
+                }
+            }
+            else if (iconArry.Length == 1)
+            {
+                string[] iconZoom = iconArry[0].Split(':');
+                if (iconZoom.Length > 1)
+                {
+                    return iconZoom[1];
+                }
+            }
+        }
+        return string.Empty;
+    }
+
+    /// <summary>
+    /// Same rules as GetIconName, but int.Parse throws FormatException on a non-integer second
+    /// field.
+    /// </summary>
+    public int GetNameID(int occ)
+    {
+        if (q_name != string.Empty)
+        {
+            string[] iconArry = q_name.Split(';');
+            if (iconArry.Length > 1)
+            {
+                for (int i = 0, max = iconArry.Length; i < max; i++)
+                {
+                    string iconStr = iconArry[i];
+                    string[] iconZoom = iconStr.Split(':');
+                    if (iconZoom.Length > 1)
+                    {
+                        int tempOcc = 0;
+                        int.TryParse(iconZoom[0], out tempOcc);
+                        if (tempOcc == occ)
+                        {
+                            return int.Parse(iconZoom[1]);
+                        }
+                    }
+                }
+            }
+            else if (iconArry.Length == 1)
+            {
+                string[] iconZoom = iconArry[0].Split(':');
+                if (iconZoom.Length > 1)
+                {
+                    return int.Parse(iconZoom[1]);
+                }
+            }
+        }
+        return 0;
+    }
+
+    public void Init()
+    {
+    }
+
+    public int GetKey()
+    {
+        return q_id;
+    }
+
+}

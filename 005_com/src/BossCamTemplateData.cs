@@ -1,0 +1,11 @@
+using UnityEngine;
+
+using quarenia.core;
+using quarenia;
+
+/// <summary>
+/// Plain lookup by id.
+/// </summary>
+public class BossCamTemplateData : TemplateDict<int, BossCamTemplate>
+{
+}

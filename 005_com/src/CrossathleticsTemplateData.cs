@@ -1,0 +1,12 @@
+using UnityEngine;
+
+using quarenia.core;
+using quarenia;
+
+/// <summary>
+/// Plain lookup by id.
+/// </summary>
+public class CrossathleticsTemplateData : TemplateDict<int, CrossathleticsTemplate>
+{
+
+}

@@ -1,0 +1,11 @@
+public enum SkillEffectType
+{
+    /// <summary>
+    /// NONE is 0 and is therefore what any unset field of this type holds.
+    /// </summary>
+    NONE = 0,
+    Normal = 1,
+    Ballistic = 2,
+    AOE = 3,
+    Follow = 4,
+}
