@@ -27,11 +27,13 @@ namespace quarenia.core
 
         private TemplateDataSet dataSet = new TemplateDataSet();
 
+        private readonly List<TemplateData> holders = new List<TemplateData>();
+
         void Start()
         {
-            // Types are resolved from the assembly that called Start, so a CSV name must match a
-            // type defined there.
-            var asm = Assembly.GetCallingAssembly();
+            // Types are resolved from the scripts' own assembly, so a CSV name must match a type
+            // defined there.
+            var asm = typeof(TemplateLoader).Assembly;
             asm = Assembly.Load(asm.FullName);
             foreach (TextAsset templateData in TemplateAssets)
             {
@@ -63,15 +65,11 @@ namespace quarenia.core
 
                     if (type != null && type.BaseType != null)
                     {
-                        // Init is invoked as static with (instance, dataSet); a holder lacking a
-                        // matching static Init fails here and is logged per asset.
-                        MethodInfo methodInfo = type.GetMethod("Init");
-                        if (methodInfo == null) methodInfo = type.BaseType.GetMethod("Init");
-                        if (methodInfo != null)
-                        {
-                            object obj = Activator.CreateInstance(type);
-                            methodInfo.Invoke(null, new object[] {obj, dataSet});
-                        }
+                        // The holder copies its rows from the data set, then Init maps them.
+                        TemplateData holder = (TemplateData)Activator.CreateInstance(type);
+                        holder.Build(dataSet);
+                        holder.Init();
+                        holders.Add(holder);
                     }
                 }
                 catch (Exception ex)
@@ -82,6 +80,11 @@ namespace quarenia.core
                             , templateData.name);
                     Debug.LogException(ex);
                 }
+            }
+            // Only after every table has loaded, so a table may read other tables here.
+            foreach (TemplateData holder in holders)
+            {
+                holder.OnAllDataInit();
             }
         }
     }

@@ -1,0 +1,89 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using quarenia.core;
+
+namespace quarenia.Global
+{
+    /// <summary>
+    /// The game's start: reads settings.ini beside the program, loads the game tables from the CSV
+    /// files of its data folder through TemplateLoader, then logs what it loaded.
+    /// </summary>
+    public class GameApp : MonoSingleton<GameApp>
+    {
+        /// <summary>
+        /// The settings file's key=value lines; # starts a comment.
+        /// </summary>
+        public static Dictionary<string, string> Settings = new Dictionary<string, string>();
+
+        /// <summary>
+        /// True once the tables are loaded.
+        /// </summary>
+        public bool TablesLoaded { get; private set; }
+
+        public override bool Init()
+        {
+            Settings = ReadSettings(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.ini"));
+            return true;
+        }
+
+        void Start()
+        {
+            StartCoroutine(LoadTables());
+        }
+
+        IEnumerator LoadTables()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Settings["dataFolder"]);
+            var assets = new List<TextAsset>();
+            foreach (string file in Directory.GetFiles(folder, "*.csv"))
+                assets.Add(new TextAsset { name = Path.GetFileNameWithoutExtension(file), text = File.ReadAllText(file) });
+            // Loaded in name order, so every run logs them alike.
+            assets.Sort((a, b) => string.CompareOrdinal(a.name, b.name));
+            TemplateLoader loader = gameObject.AddComponent<TemplateLoader>();
+            loader.TemplateAssets = assets.ToArray();
+            // The loader reads its tables in its Start, before the next frame's updates.
+            yield return null;
+            foreach (TextAsset asset in assets)
+                Debug.LogFormat("Loaded table {0}: {1} rows", asset.name, TableSize(asset.name));
+            LogSamples();
+            TablesLoaded = true;
+        }
+
+        static int TableSize(string rowType)
+        {
+            Type holder = typeof(GameApp).Assembly.GetType(rowType + "Data");
+            MethodInfo getAll = holder == null ? null : holder.GetMethod("GetAll", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy);
+            Array rows = getAll == null ? null : getAll.Invoke(null, null) as Array;
+            return rows == null ? 0 : rows.Length;
+        }
+
+        static void LogSamples()
+        {
+            LanguageTemplate[] texts = LanguageTemplateData.GetAll();
+            if (texts != null && texts.Length > 0)
+                Debug.LogFormat("Language {0}: {1}", texts[0].q_id, LanguageTemplateData.GetString(texts[0].q_id));
+            GoodsTemplate[] goods = GoodsTemplateData.GetAll();
+            if (goods != null && goods.Length > 0)
+            {
+                GoodsTemplate first = GoodsTemplateData.GetTemplate(goods[0].q_id);
+                Debug.LogFormat("Goods {0}: {1} ({2})", first.q_id, first.q_name, first.DisplayName);
+            }
+        }
+
+        static Dictionary<string, string> ReadSettings(string path)
+        {
+            var settings = new Dictionary<string, string>();
+            foreach (string line in File.ReadAllLines(path))
+            {
+                int eq = line.IndexOf('=');
+                if (line.TrimStart().StartsWith("#") || eq < 0) continue;
+                settings[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+            }
+            return settings;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// The host program: in place of the engine's player, it creates the game's start object and runs
+// the engine stand-in's frame loop, a frame every 1/30 s, until the start is done or a limit.
+using System.Threading;
+using UnityEngine;
+using quarenia.Global;
+
+static class Program
+{
+    const float FrameTime = 1f / 30f;
+
+    static int Main(string[] args)
+    {
+        int maxFrames = args.Length > 0 ? int.Parse(args[0]) : 300;
+        GameApp app = new GameObject("GameApp").AddComponent<GameApp>();
+        for (int frame = 0; frame < maxFrames && !app.TablesLoaded; frame++)
+        {
+            EngineLoop.Step(FrameTime);
+            Thread.Sleep((int)(FrameTime * 1000));
+        }
+        return app.TablesLoaded ? 0 : 1;
+    }
+}

@@ -1,0 +1,179 @@
+// Engine stand-in: game objects, components and the transform hierarchy, kept in memory.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class GameObject : Object
+    {
+        internal readonly List<Component> components = new List<Component>();
+        private bool active = true;
+
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            transform = new Transform();
+            transform.Attach(this);
+            EngineLoop.objects.Add(this);
+        }
+
+        public Transform transform { get; private set; }
+
+        public bool activeSelf { get { return active; } }
+
+        public bool activeInHierarchy
+        {
+            get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+        }
+
+        public void SetActive(bool value)
+        {
+            active = value;
+        }
+
+        /// <summary>Creates the component and calls its Awake, as the engine does.</summary>
+        public T AddComponent<T>() where T : Component
+        {
+            return (T)AddComponent(typeof(T));
+        }
+
+        public Component AddComponent(Type type)
+        {
+            var c = (Component)Activator.CreateInstance(type, true);
+            c.Attach(this);
+            components.Add(c);
+            EngineLoop.SendMessage(c, "Awake");
+            return c;
+        }
+
+        public T GetComponent<T>()
+        {
+            if (transform is T) return (T)(object)transform;
+            foreach (var c in components)
+                if (c is T) return (T)(object)c;
+            return default(T);
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            var found = new List<T>();
+            Collect(found, includeInactive);
+            return found.ToArray();
+        }
+
+        void Collect<T>(List<T> found, bool includeInactive)
+        {
+            if (!includeInactive && !active) return;
+            foreach (var c in components)
+                if (c is T) found.Add((T)(object)c);
+            foreach (var child in transform.children)
+                child.gameObject.Collect(found, includeInactive);
+        }
+
+        internal override void OnDestroyed()
+        {
+            if (destroyed) return;
+            base.OnDestroyed();
+            foreach (var child in transform.children.ToArray())
+                child.gameObject.OnDestroyed();
+            foreach (var c in components.ToArray())
+                c.OnDestroyed();
+            transform.parent = null;
+            EngineLoop.objects.Remove(this);
+        }
+    }
+
+    public class Component : Object
+    {
+        public GameObject gameObject { get; private set; }
+
+        public Transform transform { get { return gameObject.transform; } }
+
+        internal virtual void Attach(GameObject go)
+        {
+            gameObject = go;
+            name = go.name;
+        }
+
+        public T GetComponent<T>()
+        {
+            return gameObject.GetComponent<T>();
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            return gameObject.GetComponentsInChildren<T>(includeInactive);
+        }
+
+        internal override void OnDestroyed()
+        {
+            if (destroyed) return;
+            base.OnDestroyed();
+            if (this is Transform) return;
+            EngineLoop.SendMessage(this, "OnDestroy");
+            gameObject.components.Remove(this);
+        }
+    }
+
+    public class Behaviour : Component
+    {
+        public bool enabled { get; set; } = true;
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        internal bool started;
+
+        /// <summary>Runs the routine at once up to its first yield; the frame loop steps the rest.</summary>
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            var co = new Coroutine(this, routine);
+            co.Step();
+            if (!co.done) EngineLoop.coroutines.Add(co);
+            return co;
+        }
+    }
+
+    public class Transform : Component
+    {
+        private Transform parentTransform;
+        internal readonly List<Transform> children = new List<Transform>();
+
+        public Vector3 localPosition { get; set; }
+        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        public Vector3 localScale { get; set; } = Vector3.one;
+
+        public Transform parent
+        {
+            get { return parentTransform; }
+            set
+            {
+                if (parentTransform != null) parentTransform.children.Remove(this);
+                parentTransform = value;
+                if (value != null) value.children.Add(this);
+            }
+        }
+
+        /// <summary>Finds a descendant by a slash-separated path of names.</summary>
+        public Transform Find(string path)
+        {
+            Transform current = this;
+            foreach (var part in path.Split('/'))
+            {
+                current = current.children.Find(c => c.gameObject.name == part);
+                if (current == null) return null;
+            }
+            return current;
+        }
+
+        /// <summary>Rotates by Euler angles in degrees, about the object's own axes.</summary>
+        public void Rotate(Vector3 eulers)
+        {
+            localRotation = localRotation * Quaternion.Euler(eulers);
+        }
+    }
+}
