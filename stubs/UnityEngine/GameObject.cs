@@ -30,12 +30,26 @@ namespace UnityEngine
             get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
 
+        /// <summary>Activating an object wakes the components that were added while it was inactive.</summary>
         public void SetActive(bool value)
         {
             active = value;
+            if (activeInHierarchy) Wake();
         }
 
-        /// <summary>Creates the component and calls its Awake, as the engine does.</summary>
+        void Wake()
+        {
+            foreach (var c in components.ToArray())
+            {
+                if (c.awake) continue;
+                c.awake = true;
+                EngineLoop.SendMessage(c, "Awake");
+            }
+            foreach (var child in transform.children.ToArray())
+                if (child.gameObject.active) child.gameObject.Wake();
+        }
+
+        /// <summary>Creates the component and calls its Awake, at once if the object is active, else when it is activated.</summary>
         public T AddComponent<T>() where T : Component
         {
             return (T)AddComponent(typeof(T));
@@ -46,7 +60,7 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(type, true);
             c.Attach(this);
             components.Add(c);
-            EngineLoop.SendMessage(c, "Awake");
+            if (activeInHierarchy) Wake();
             return c;
         }
 
@@ -89,6 +103,8 @@ namespace UnityEngine
 
     public class Component : Object
     {
+        internal bool awake;
+
         public GameObject gameObject { get; private set; }
 
         public Transform transform { get { return gameObject.transform; } }
