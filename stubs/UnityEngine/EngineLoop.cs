@@ -35,6 +35,34 @@ namespace UnityEngine
             foreach (var co in coroutines.ToArray())
                 co.Step();
             coroutines.RemoveAll(co => co.done);
+            Render();
+        }
+
+        /// <summary>
+        /// The render step, with nothing drawn: for each active camera, the scripts beside each
+        /// active renderer hear OnWillRenderObject with Camera.current set, then the camera's own
+        /// scripts hear OnRenderImage(source, the camera's targetTexture).
+        /// </summary>
+        static void Render()
+        {
+            var renderImage = new[] { typeof(RenderTexture), typeof(RenderTexture) };
+            foreach (var go in objects.ToArray())
+            {
+                var cam = go.GetComponent<Camera>();
+                if (cam == null || !cam.enabled || !go.activeInHierarchy) continue;
+                Camera.current = cam;
+                foreach (var target in objects.ToArray())
+                    if (target.activeInHierarchy && target.GetComponent<Renderer>() != null)
+                        SendToScripts(target, "OnWillRenderObject", Type.EmptyTypes);
+                SendToScripts(go, "OnRenderImage", renderImage, new RenderTexture { name = cam.name }, cam.targetTexture);
+                Camera.current = null;
+            }
+        }
+
+        static void SendToScripts(GameObject go, string method, Type[] parameters, params object[] args)
+        {
+            foreach (var c in go.components.ToArray())
+                if (c is MonoBehaviour && ((MonoBehaviour)c).enabled) SendMessage(c, method, parameters, args);
         }
 
         /// <summary>Runs frames until the condition holds or maxFrames have run; true if it held.</summary>
@@ -57,13 +85,18 @@ namespace UnityEngine
         /// <summary>Calls a parameterless message method (public or not, declared anywhere in the class chain).</summary>
         internal static void SendMessage(Component target, string method)
         {
+            SendMessage(target, method, Type.EmptyTypes);
+        }
+
+        internal static void SendMessage(Component target, string method, Type[] parameters, params object[] args)
+        {
             for (Type t = target.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
             {
-                MethodInfo mi = t.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                MethodInfo mi = t.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, parameters, null);
                 if (mi == null) continue;
                 try
                 {
-                    mi.Invoke(target, null);
+                    mi.Invoke(target, args);
                 }
                 catch (TargetInvocationException e)
                 {

@@ -71,6 +71,9 @@ namespace UnityEngine
 
     public class Camera : Behaviour
     {
+        /// <summary>Where the camera renders; null is the screen.</summary>
+        public RenderTexture targetTexture { get; set; }
+
         /// <summary>The camera rendering at the moment; set by the frame loop's render step.</summary>
         public static Camera current { get; internal set; }
     }
