@@ -7,6 +7,7 @@ namespace Game.Tests
     {
         public void Dispose()
         {
+            EngineLoop.Reset();
         }
 
         static void Frames(int count)
