@@ -1,8 +1,10 @@
 // The host program: in place of the engine's player, it creates the game's start object and runs
-// the engine stand-in's frame loop, a frame every 1/30 s, until the start is done or a limit.
+// the engine stand-in's frame loop, a frame every 1/30 s, until the start (tables and the game
+// server's billing list) is done or a limit.
 using System.Threading;
 using UnityEngine;
 using quarenia.Global;
+using quarenia.core;
 
 static class Program
 {
@@ -12,11 +14,11 @@ static class Program
     {
         int maxFrames = args.Length > 0 ? int.Parse(args[0]) : 300;
         GameApp app = new GameObject("GameApp").AddComponent<GameApp>();
-        for (int frame = 0; frame < maxFrames && !app.TablesLoaded; frame++)
+        for (int frame = 0; frame < maxFrames && !(app.TablesLoaded && app.NetDone); frame++)
         {
             EngineLoop.Step(FrameTime);
             Thread.Sleep((int)(FrameTime * 1000));
         }
-        return app.TablesLoaded ? 0 : 1;
+        return app.TablesLoaded && app.NetDone && NetManager.IsConnect ? 0 : 1;
     }
 }

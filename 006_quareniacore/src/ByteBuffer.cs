@@ -199,9 +199,7 @@ namespace quarenia.core
 
                 this.rd_mark = -1;
                 this.wr_mark = -1;
-                // This marks an empty buffer as not read over, so Available reports Capacity until
-                // a write moves the positions.
-                this.readOver = false;
+                this.readOver = true;
             }
         }
 

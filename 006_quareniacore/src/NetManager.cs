@@ -301,6 +301,11 @@ namespace quarenia.core
             // is Error.
             while (ConsumeMsg()) { }
 
+            if (net != null && net.TakeBroken())
+            {
+                _netState = NetState.Error;
+            }
+
             if (_netState == NetState.Error)
             {
                 Offline();

@@ -13,12 +13,15 @@ namespace UnityEngine
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
         internal static int frame;
+        /// <summary>Game time: the sum of the frames' deltaTime.</summary>
+        internal static float time;
 
         /// <summary>Runs one frame that lasts deltaTime seconds.</summary>
         public static void Step(float deltaTime)
         {
             Time.deltaTime = deltaTime;
             frame++;
+            time += deltaTime;
             var behaviours = new List<MonoBehaviour>();
             foreach (var go in objects.ToArray())
                 if (go && go.activeInHierarchy)

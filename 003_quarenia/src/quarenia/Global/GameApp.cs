@@ -33,6 +33,49 @@ namespace quarenia.Global
         void Start()
         {
             StartCoroutine(LoadTables());
+            StartCoroutine(ConnectGameServer());
+        }
+
+        // The network: connects to the game server of the settings and logs its billing activity
+        // list (the first-charge tiers).
+
+        /// <summary>
+        /// True once the billing activity list is logged, or the connection failed.
+        /// </summary>
+        public bool NetDone { get; private set; }
+
+        IEnumerator ConnectGameServer()
+        {
+            NetManager net = gameObject.AddComponent<NetManager>();
+            net.decoder = (stream, type) => ProtoBuf.Serializer.NonGeneric.Deserialize(type, stream);
+            NetManager.Connect(Settings["host"], int.Parse(Settings["port"]));
+            while (NetManager.IsConnecting)
+                yield return null;
+            if (!NetManager.IsConnect)
+            {
+                Debug.LogErrorFormat("No game server at {0}:{1}", Settings["host"], Settings["port"]);
+                NetDone = true;
+                yield break;
+            }
+            byte[] request = BaseNet.Frame((int)com.proto.Protos_Billing.ReqBillingActivity, new byte[0]);
+            NetManager.NotifyMsg<com.proto.ResBillingActivityMessage>(request, (int)com.proto.Protos_Billing.ResBillingActivity, LogBillingActivity);
+        }
+
+        void LogBillingActivity(object message)
+        {
+            foreach (com.proto.BillingActivityInfos group in ((com.proto.ResBillingActivityMessage)message).groupInfos)
+            {
+                Debug.LogFormat("Billing activity: {0} tiers", group.infos.Count);
+                foreach (com.proto.BillingActivityInfo tier in group.infos)
+                {
+                    var rewards = new List<string>();
+                    foreach (com.proto.RewardInfo reward in tier.info1)
+                        rewards.Add(reward.goodsid + " x" + reward.count);
+                    Debug.LogFormat("Tier {0} (billing {1}): {2} | icons {3} | models {4} | condition {5}/{6} | done {7} | rewards {8}",
+                        tier.bid, tier.billingId, tier.describe, tier.describeIcon, tier.modelids, tier.condition, tier.endCondition, tier.done, string.Join(", ", rewards));
+                }
+            }
+            NetDone = true;
         }
 
         IEnumerator LoadTables()
