@@ -7,6 +7,8 @@ namespace quarenia.core
     /// </summary>
     internal enum Step
     {
+        // A new operation starts here: AssetOperation.step is never set before its first Update.
+        Wait = 0,
         None,
         Init,
         Downloading,

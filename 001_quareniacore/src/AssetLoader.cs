@@ -372,7 +372,7 @@ namespace quarenia.core
                     go = g;
                 }, null);
 
-                while (maxFrame > 0 && !go)
+                while (maxFrame-- > 0 && !go)
                     yield return null;
 
                 if (!go)
@@ -474,7 +474,9 @@ namespace quarenia.core
                         if (Debug.unityLogger.logEnabled)
                             Debug.LogErrorFormat("Can't LoadBytes [{0}]", bundleName);
 
-                        loadlocal(null);
+                        // The failed operation stays in the loading list under this bundle name until
+                        // this frame's update ends, so the shipped copy is asked for a frame later.
+                        AssetsCache.Instance.StartCoroutine(NextFrame(loadlocal));
                     }
                 }, GameAssetConfig.AssetBundleLoadTypes.WWW);
             };
@@ -486,6 +488,12 @@ namespace quarenia.core
                 else
                     downLoadWWW();
             }, GameAssetConfig.AssetBundleLoadTypes.Persistent);
+        }
+
+        private static IEnumerator NextFrame(Action<byte[]> action)
+        {
+            yield return null;
+            action(null);
         }
 
         public static IEnumerator LoadManifest(string bundleName, string manifestVesion, Action<AssetBundleManifest> onLoaded

@@ -144,14 +144,14 @@ namespace quarenia.core
         }
 
         /// <summary>
-        /// The lookup uses the raw argument rather than the stripped bundleName, so it matches only
-        /// when the caller passes the exact stored bundle name.
+        /// The argument is given the Prefix extension, as the stored bundle names have it, before
+        /// the lookup.
         /// </summary>
         internal static void DestroyBundle(string _bundleName)
         {
             //去除路径，和扩展名
             string bundleName = GameAssetConfig.GetBundleName(_bundleName);
-            AssetOperation item = loadedAssetOperationCache.Find(o => o.assetBundleName == _bundleName);
+            AssetOperation item = loadedAssetOperationCache.Find(o => o.assetBundleName == bundleName);
             if (null != item)
             {
                 loadedAssetOperationCache.Remove(item);

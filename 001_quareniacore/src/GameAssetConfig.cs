@@ -16,7 +16,9 @@ namespace quarenia.core
             Resource,
             WWW,
             Persistent,
-            DownLoad
+            DownLoad,
+            Local,
+            Collect
         }
 
         public enum AssetbundleUpdateTypes
@@ -83,6 +85,7 @@ namespace quarenia.core
             for (int i = 0, max = assetBundleNames.Length; i < max; ++i)
             {
                 loadTypes = AssetBundleLoadTypes.Streaming;
+                isNewVersion = false;
                 string resName = assetBundleNames[i];
                 var curretHash = GameAsset.streamAssetBundleManifest.GetAssetBundleHash(resName);
                 if (GameAsset.assetBundleManifest != null)
@@ -94,9 +97,7 @@ namespace quarenia.core
                     if (!curretHash.isValid || (ret.isValid && !curretHash.Equals(ret)))
                     {
                         loadTypes = AssetBundleLoadTypes.WWW;
-                        // isNewVersion is declared outside the loop and is never reset on each
-                        // pass, so once one bundle is marked new, later bundles passed to
-                        // SetAssetPath also carry true, even those staying on Streaming.
+                        // Only a bundle the downloaded manifest also lists counts as a new version.
                         isNewVersion = ret.isValid;
                     }
                 }

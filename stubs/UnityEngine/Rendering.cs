@@ -11,6 +11,15 @@ namespace UnityEngine
     public class TextAsset : Object
     {
         public string text { get; set; }
+
+        public byte[] bytes { get; set; }
+
+        /// <summary>The text of a file's bytes, read as UTF-8 unless a byte order mark says otherwise.</summary>
+        internal static string Decode(byte[] bytes)
+        {
+            using (var reader = new System.IO.StreamReader(new System.IO.MemoryStream(bytes), System.Text.Encoding.UTF8, true))
+                return reader.ReadToEnd();
+        }
     }
 
     public class Material : Object

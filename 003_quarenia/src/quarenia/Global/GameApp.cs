@@ -10,7 +10,8 @@ namespace quarenia.Global
 {
     /// <summary>
     /// The game's start: reads settings.ini beside the program, loads the game tables from the CSV
-    /// files of its data folder through TemplateLoader, then logs what it loaded.
+    /// files of the shipped tables bundle through the asset loader and TemplateLoader, then logs
+    /// what it loaded.
     /// </summary>
     public class GameApp : MonoSingleton<GameApp>
     {
@@ -35,12 +36,23 @@ namespace quarenia.Global
             StartCoroutine(LoadTables());
         }
 
+        /// <summary>
+        /// The shipped bundle that holds the table CSVs.
+        /// </summary>
+        const string TablesBundle = "data";
+
         IEnumerator LoadTables()
         {
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Settings["dataFolder"]);
+            // The program carries every bundle it reads, so no update server is asked.
+            AssetLoader.FullPackage = true;
+            AssetLoader.Init();
+            yield return AssetLoader.LoadManifest(GameAssetConfig.PlatName, AssetLoader.ResourceVersion.ToString(), null);
             var assets = new List<TextAsset>();
-            foreach (string file in Directory.GetFiles(folder, "*.csv"))
-                assets.Add(new TextAsset { name = Path.GetFileNameWithoutExtension(file), text = File.ReadAllText(file) });
+            yield return AssetLoader.LoadAllAssetAsync(TablesBundle, delegate(UnityEngine.Object[] all)
+            {
+                foreach (UnityEngine.Object asset in all)
+                    if (asset is TextAsset) assets.Add((TextAsset)asset);
+            });
             // Loaded in name order, so every run logs them alike.
             assets.Sort((a, b) => string.CompareOrdinal(a.name, b.name));
             TemplateLoader loader = gameObject.AddComponent<TemplateLoader>();
