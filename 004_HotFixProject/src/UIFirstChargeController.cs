@@ -4,6 +4,7 @@ using quarenia;
 using quarenia.core;
 using quarenia.Global;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 
 namespace HotFix_Project

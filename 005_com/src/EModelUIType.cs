@@ -32,4 +32,8 @@ public enum EModelUIType
 	EMUIT_RechargeGuide,			    //首冲引导
     EMUIT_HappyWish,                    //欢乐祈愿
     EMUIT_FunctionNotice,               //功能预告
+    /// <summary>
+    /// The first-charge panel's models: the first-charge guide's entry of the UIModelSize table.
+    /// </summary>
+    FirstCharge = EMUIT_RechargeGuide,
 }

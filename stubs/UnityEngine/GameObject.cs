@@ -30,23 +30,68 @@ namespace UnityEngine
             get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
 
-        /// <summary>Activating an object wakes the components that were added while it was inactive.</summary>
+        /// <summary>
+        /// Activating an object wakes the components added while it was inactive and enables them
+        /// (Awake, then OnEnable); deactivating it disables them (OnDisable), children included.
+        /// </summary>
         public void SetActive(bool value)
         {
+            bool was = activeInHierarchy;
             active = value;
-            if (activeInHierarchy) Wake();
+            if (!was && activeInHierarchy) Activate(true);
+            else if (was && !activeInHierarchy) Activate(false);
         }
 
-        void Wake()
+        void Activate(bool on)
         {
             foreach (var c in components.ToArray())
+                if (on) Enable(c);
+                else if (!(c is Behaviour) || ((Behaviour)c).enabled) EngineLoop.SendMessage(c, "OnDisable");
+            foreach (var child in transform.children.ToArray())
+                if (child.gameObject.active) child.gameObject.Activate(on);
+        }
+
+        static void Enable(Component c)
+        {
+            if (!c.awake)
             {
-                if (c.awake) continue;
                 c.awake = true;
                 EngineLoop.SendMessage(c, "Awake");
             }
+            if (!(c is Behaviour) || ((Behaviour)c).enabled) EngineLoop.SendMessage(c, "OnEnable");
+        }
+
+        /// <summary>
+        /// A copy of this object and its children under parent, with copies of their components
+        /// (public and [SerializeField] fields copied), woken as the copy becomes active.
+        /// </summary>
+        internal GameObject Clone(Transform parent)
+        {
+            GameObject copy = CloneTree(parent);
+            if (copy.activeInHierarchy) copy.Activate(true);
+            return copy;
+        }
+
+        GameObject CloneTree(Transform parent)
+        {
+            var copy = new GameObject(name) { active = false, hideFlags = hideFlags };
+            copy.transform.parent = parent;
+            copy.transform.localPosition = transform.localPosition;
+            copy.transform.localRotation = transform.localRotation;
+            copy.transform.localScale = transform.localScale;
+            foreach (var c in components)
+            {
+                var cc = (Component)Activator.CreateInstance(c.GetType(), true);
+                for (Type t = c.GetType(); t != typeof(MonoBehaviour) && t != typeof(Component); t = t.BaseType)
+                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) f.SetValue(cc, f.GetValue(c));
+                cc.Attach(copy);
+                copy.components.Add(cc);
+            }
             foreach (var child in transform.children.ToArray())
-                if (child.gameObject.active) child.gameObject.Wake();
+                child.gameObject.CloneTree(copy.transform);
+            copy.active = active;
+            return copy;
         }
 
         /// <summary>Creates the component and calls its Awake, at once if the object is active, else when it is activated.</summary>
@@ -60,7 +105,7 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(type, true);
             c.Attach(this);
             components.Add(c);
-            if (activeInHierarchy) Wake();
+            if (activeInHierarchy) Enable(c);
             return c;
         }
 
@@ -112,7 +157,13 @@ namespace UnityEngine
         internal virtual void Attach(GameObject go)
         {
             gameObject = go;
-            name = go.name;
+        }
+
+        /// <summary>A component is named as its game object.</summary>
+        public override string name
+        {
+            get { return gameObject == null ? base.name : gameObject.name; }
+            set { if (gameObject == null) base.name = value; else gameObject.name = value; }
         }
 
         public T GetComponent<T>()
@@ -135,6 +186,15 @@ namespace UnityEngine
         }
     }
 
+    public class Collider : Component
+    {
+        public bool enabled { get; set; } = true;
+    }
+
+    public class BoxCollider : Collider
+    {
+    }
+
     public class Behaviour : Component
     {
         public bool enabled { get; set; } = true;
@@ -154,8 +214,14 @@ namespace UnityEngine
         }
     }
 
-    public class Transform : Component
+    /// <summary>Enumerating a transform gives its children.</summary>
+    public class Transform : Component, IEnumerable
     {
+        public IEnumerator GetEnumerator()
+        {
+            return children.ToArray().GetEnumerator();
+        }
+
         private Transform parentTransform;
         internal readonly List<Transform> children = new List<Transform>();
 

@@ -9,7 +9,13 @@ namespace UnityEngine
     {
         internal bool destroyed;
 
-        public string name { get; set; }
+        private string objectName;
+
+        public virtual string name
+        {
+            get { return objectName; }
+            set { objectName = value; }
+        }
 
         public HideFlags hideFlags { get; set; }
 
@@ -38,6 +44,17 @@ namespace UnityEngine
         public override int GetHashCode()
         {
             return base.GetHashCode();
+        }
+
+        /// <summary>A copy of original (a game object, or a component with its game object) under parent.</summary>
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            var go = original as GameObject;
+            if (go != null) return (T)(Object)go.Clone(parent);
+            var component = (Component)(Object)original;
+            GameObject copy = component.gameObject.Clone(parent);
+            if (component is Transform) return (T)(Object)copy.transform;
+            return (T)(Object)copy.components[component.gameObject.components.IndexOf(component)];
         }
 
         public static void DestroyImmediate(Object obj)

@@ -27,14 +27,51 @@ namespace quarenia.Global
 
         public override bool Init()
         {
-            Settings = ReadSettings(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.ini"));
+            Settings = ReadSettings(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "settings.ini"));
             return true;
         }
 
+        /// <summary>
+        /// The script runtime that runs the hot-fix scripts.
+        /// </summary>
+        public static ILRuntime.Runtime.Enviorment.AppDomain AppDomain { get; } = new ILRuntime.Runtime.Enviorment.AppDomain();
+
+        /// <summary>
+        /// The shipped hot-fix scripts, as AssetLoader.LoadDll finds them.
+        /// </summary>
+        const string HotFixDll = "HotFix_Project.dll";
+
         void Start()
         {
-            StartCoroutine(LoadTables());
-            StartCoroutine(ConnectGameServer());
+            gameObject.AddComponent<ModelManager>();
+            StartCoroutine(Boot());
+        }
+
+        /// <summary>
+        /// The tables first, then the hot-fix scripts that read them, then the game server.
+        /// </summary>
+        IEnumerator Boot()
+        {
+            yield return LoadTables();
+            yield return LoadHotFix();
+            yield return ConnectGameServer();
+        }
+
+        IEnumerator LoadHotFix()
+        {
+            bool over = false;
+            AssetLoader.LoadDll(HotFixDll, AssetLoader.ResourceVersion.ToString(), delegate(byte[] dll)
+            {
+                AppDomain.LoadAssembly(dll);
+                AppDomain.Invoke("HotFix_Project.Main", "InitILRuntime", null);
+                over = true;
+            }, false, delegate
+            {
+                Debug.LogErrorFormat("No hot-fix scripts {0}", HotFixDll);
+                over = true;
+            });
+            while (!over)
+                yield return null;
         }
 
         // The network: connects to the game server of the settings and logs its billing activity
@@ -77,6 +114,20 @@ namespace quarenia.Global
                 }
             }
             NetDone = true;
+            OpenFirstCharge(((com.proto.ResBillingActivityMessage)message).groupInfos[0].infos);
+        }
+
+        /// <summary>
+        /// Opens the first-charge panel on these tiers: creates its view, creates its controller
+        /// from the hot-fix scripts on it (OnInit), and hands it the tiers (its Open).
+        /// </summary>
+        public static UIFirstCharge OpenFirstCharge(List<com.proto.BillingActivityInfo> tiers)
+        {
+            const string controllerType = "HotFix_Project.UIFirstChargeController";
+            UIFirstCharge view = UIFirstCharge.Create();
+            object controller = view.Bind(controllerType);
+            AppDomain.Invoke(AppDomain.GetMethod(controllerType, "Open"), controller, tiers, null);
+            return view;
         }
 
         /// <summary>

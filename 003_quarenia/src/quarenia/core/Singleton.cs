@@ -1,0 +1,22 @@
+namespace quarenia.core
+{
+    /// <summary>
+    /// A plain class that exists once: Instance creates it on first use.
+    /// </summary>
+    public class Singleton<T> where T : class, new()
+    {
+        private static T instance;
+
+        public static T Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new T();
+                }
+                return instance;
+            }
+        }
+    }
+}
