@@ -301,16 +301,16 @@ namespace HotFix_Project
         }
 
         /// <summary>
-        /// The first two shown rewards use row 1 and the rest use row 2 with index minus 2, e.g.
-        /// five rewards fill row 1 slots 0 to 1 and row 2 slots 0 to 2.
+        /// The first two shown rewards use row 1 and the rest use row 2 with their shown count minus
+        /// 2, e.g. five rewards fill row 1 slots 0 to 1 and row 2 slots 0 to 2.
         /// </summary>
         void SetAwardList(List<RewardInfo> rewards)
         {
             if (rewards.Count > 0)
             {
                 int curShowNum = 0;
-                // Slots are picked by list index, but curShowNum only counts rewards with a
-                // template, so skipped rewards shift the row split.
+                // Slots are picked by curShowNum, which counts only rewards with a template, so
+                // a skipped reward takes no slot.
                 for (int index = 0; index < rewards.Count; index++)
                 {
                     int goodsID = rewards[index].goodsid;
@@ -321,9 +321,9 @@ namespace HotFix_Project
                     GameObject itemObj = null;
                     if (curShowNum < 2)
                     {
-                        if (RewardObjList1.Count > index)
+                        if (RewardObjList1.Count > curShowNum)
                         {
-                            itemObj = RewardObjList1[index];
+                            itemObj = RewardObjList1[curShowNum];
                         }
                         else
                         {
@@ -333,9 +333,9 @@ namespace HotFix_Project
                     }
                     else
                     {
-                        if (RewardObjList2.Count > index - 2)
+                        if (RewardObjList2.Count > curShowNum - 2)
                         {
-                            itemObj = RewardObjList2[index - 2];
+                            itemObj = RewardObjList2[curShowNum - 2];
                         }
                         else
                         {

@@ -7,18 +7,20 @@ namespace Game.Tests
     public class StartTests
     {
         [Fact]
-        public void GameAppLoadsTheShippedTablesAndLogsThem()
+        public void GameAppLoadsTheShippedTablesThenTheHotFixScriptsAndLogsThem()
         {
             GameApp app = null;
             string log = Tables.Console(() =>
             {
                 app = new GameObject("GameApp").AddComponent<GameApp>();
-                EngineLoop.RunUntil(() => app.TablesLoaded, 10, 0.1f);
+                // With no game server the start ends after its refused connection.
+                EngineLoop.RunUntil(() => app.NetDone, 100, 0.1f);
             });
             Assert.True(app.TablesLoaded);
             Assert.Contains("Loaded table GoodsTemplate: 2 rows", log);
             Assert.Contains("Goods 1001: Sword (Sword of Dawn)", log);
             Assert.Equal("Sword", GoodsTemplateData.GetTemplate(1001).q_name);
+            Assert.True(log.IndexOf("Main.InitILRuntime") > log.IndexOf("Goods 1001"));
             Object.DestroyImmediate(app.gameObject);
         }
     }

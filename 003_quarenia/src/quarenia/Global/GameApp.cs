@@ -114,8 +114,13 @@ namespace quarenia.Global
                 }
             }
             NetDone = true;
-            OpenFirstCharge(((com.proto.ResBillingActivityMessage)message).groupInfos[0].infos);
+            FirstChargePanel = OpenFirstCharge(((com.proto.ResBillingActivityMessage)message).groupInfos[0].infos);
         }
+
+        /// <summary>
+        /// The first-charge panel that the billing activity list opened.
+        /// </summary>
+        public UIFirstCharge FirstChargePanel { get; private set; }
 
         /// <summary>
         /// Opens the first-charge panel on these tiers: creates its view, creates its controller
