@@ -29,9 +29,8 @@ public class CompoundTemplateData : TemplateDict<int, CompoundTemplate>
         {
             CompoundTemplate ct = data[i];
             ct.consumeDic = new Dictionary<int, int>();
-            // Both conditions can never hold together, so this never skips; an empty string still
-            // reaches Split and yields no pairs.
-            if (ct.q_composegoods == string.Empty && ct.q_composegoods == "0")
+            // An empty or "0" input list is no recipe.
+            if (ct.q_composegoods == string.Empty || ct.q_composegoods == "0")
             {
                 continue;
             }

@@ -19,9 +19,8 @@ public class DecompoundTemplate : ITemplate<int>
     public void Init()
     {
         obtainDic = new Dictionary<int, int>();
-        // Both conditions can never hold together, so this never returns early; an empty string
-        // yields no entries.
-        if (q_obtaingoods == string.Empty && q_obtaingoods == "0")
+        // An empty or "0" output list leaves obtainDic empty.
+        if (q_obtaingoods == string.Empty || q_obtaingoods == "0")
         {
             return;
         }

@@ -18,8 +18,8 @@ public class ShakeTemplate : ITemplate<int>
     public List<ShakeItemData> shakeItemList= new List<ShakeItemData>();
 
     /// <summary>
-    /// A bad entry throws and stops the loop, and the error is logged with the shake id. Items are
-    /// parsed only to check them; shakeItemList stays empty.
+    /// Each entry is parsed into shakeItemList. A bad entry throws and stops the loop, and the
+    /// error is logged with the shake id.
     /// </summary>
     public void Init()
     {
@@ -27,7 +27,7 @@ public class ShakeTemplate : ITemplate<int>
         {
             for (int i = 0; i < q_shakItem.Length; i++)
             {
-                ShakeItemData item=new ShakeItemData(q_shakItem[i]);
+                shakeItemList.Add(new ShakeItemData(q_shakItem[i]));
             }
         }
         catch (Exception)
