@@ -15,11 +15,6 @@ namespace Game.Tests
     /// <summary>The first-charge panel as the game opens it: its view, and its controller in the script runtime.</summary>
     public class FirstChargePanelTests : IDisposable
     {
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         public FirstChargePanelTests()
         {
             AssetFiles.Reset();
@@ -28,11 +23,11 @@ namespace Game.Tests
             new GameObject("GameApp").AddComponent<GameApp>().enabled = false;
             new GameObject("Models").AddComponent<ModelManager>();
             Tables.Load(
-                "GoodsTemplate", Csv("q_id,q_name,c_displayname,c_icon,q_suittype,q_suitcost", "1001,Sword,1001,icon_sword,0,", "1002,Potion,1002,icon_potion,0,", "1003,Gem,1003,icon_gem,0,"),
-                "LanguageTemplate", Csv("q_id,q_text", "1001,Sword of Dawn", "1002,Healing Potion", "1003,Gem", "690519,Claimed", "690520,Claim", "831317,Pay {0} more"),
-                "ModelTemplate", Csv("q_id,q_name", "2001,m_left", "2002,m_right"),
-                "UIModelSizeTemplate", Csv("q_id,q_modelSize", "m_left,21_1.5_0_-1_0_0_180_0"),
-                "EffectTemplate", Csv("ID,EffectName", "1106,fx_drop"));
+                "GoodsTemplate", Tables.Csv("q_id,q_name,c_displayname,c_icon,q_suittype,q_suitcost", "1001,Sword,1001,icon_sword,0,", "1002,Potion,1002,icon_potion,0,", "1003,Gem,1003,icon_gem,0,"),
+                "LanguageTemplate", Tables.Csv("q_id,q_text", "1001,Sword of Dawn", "1002,Healing Potion", "1003,Gem", "690519,Claimed", "690520,Claim", "831317,Pay {0} more"),
+                "ModelTemplate", Tables.Csv("q_id,q_name", "2001,m_left", "2002,m_right"),
+                "UIModelSizeTemplate", Tables.Csv("q_id,q_modelSize", "m_left,21_1.5_0_-1_0_0_180_0"),
+                "EffectTemplate", Tables.Csv("ID,EffectName", "1106,fx_drop"));
         }
 
         public void Dispose()

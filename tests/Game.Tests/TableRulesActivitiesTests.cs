@@ -5,19 +5,13 @@ namespace Game.Tests
 {
     public class TableRulesActivitiesTests
     {
-        /// <summary>A table's CSV text: the header row, the same names as the description row, then the rows.</summary>
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         [Fact]
         public void ActivityTablesGiveTheIssueExamples()
         {
             Tables.Load(
-                "HappybusinessTemplate", Csv("q_ID,q_type,q_levelmin,q_levelmax", "1,2,30,39", "2,2,40,49"),
-                "HighladderTemplate", Csv("q_id,q_expup", "11,\"3,1.5;5,2\""),
-                "UnionResourceTemplate", Csv("q_id,q_type,q_level,q_currencyNum", "10,3,4,", "11,3,,5000"));
+                "HappybusinessTemplate", Tables.Csv("q_ID,q_type,q_levelmin,q_levelmax", "1,2,30,39", "2,2,40,49"),
+                "HighladderTemplate", Tables.Csv("q_id,q_expup", "11,\"3,1.5;5,2\""),
+                "UnionResourceTemplate", Tables.Csv("q_id,q_type,q_level,q_currencyNum", "10,3,4,", "11,3,,5000"));
 
             Assert.Equal(1, HappybusinessTemplateData.GetTemplateInfoByLevel(2, 39).q_ID);
             Assert.Equal(2, HappybusinessTemplateData.GetTemplateInfoByLevel(2, 40).q_ID);
@@ -32,8 +26,8 @@ namespace Game.Tests
         public void LevelBandsMatchOnlyTheirTypeAndTheEarlierOfOverlappingBands()
         {
             Tables.Load(
-                "HappybusinessTemplate", Csv("q_ID,q_type,q_levelmin,q_levelmax", "21,7,1,10", "22,8,1,10", "23,7,5,20"),
-                "HappypromiseTemplate", Csv("q_ID,q_type,q_levelmin,q_levelmax", "31,7,1,10", "32,7,5,20"));
+                "HappybusinessTemplate", Tables.Csv("q_ID,q_type,q_levelmin,q_levelmax", "21,7,1,10", "22,8,1,10", "23,7,5,20"),
+                "HappypromiseTemplate", Tables.Csv("q_ID,q_type,q_levelmin,q_levelmax", "31,7,1,10", "32,7,5,20"));
 
             Assert.Equal(21, HappybusinessTemplateData.GetTemplateInfoByLevel(7, 5).q_ID);
             Assert.Equal(23, HappybusinessTemplateData.GetTemplateInfoByLevel(7, 11).q_ID);
@@ -48,13 +42,13 @@ namespace Game.Tests
         public void HighladderAndUnionResourceFallBackWhenTheirRowIsMissingOrMalformed()
         {
             Tables.Load(
-                "HighladderTemplate", Csv("q_id,q_expup", "12,\"5,2\""),
-                "UnionResourceTemplate", Csv("q_id,q_type,q_level,q_currencyNum", "20,3,6,", "21,2,,700", "30,3,7,"));
+                "HighladderTemplate", Tables.Csv("q_id,q_expup", "12,\"5,2\""),
+                "UnionResourceTemplate", Tables.Csv("q_id,q_type,q_level,q_currencyNum", "20,3,6,", "21,2,,700", "30,3,7,"));
             Assert.Equal(0f, HighladderTemplateData.GetWinningExp(5));
             Assert.Equal(0, UnionResourceTemplateData.GetLevelupres(6));
             Assert.Equal(0, UnionResourceTemplateData.GetLevelupres(7));
 
-            Tables.Load("HighladderTemplate", Csv("q_id,q_expup", "11,\"2;4,3.5;6,x\""));
+            Tables.Load("HighladderTemplate", Tables.Csv("q_id,q_expup", "11,\"2;4,3.5;6,x\""));
             Assert.Equal(3.5f, HighladderTemplateData.GetWinningExp(4));
             Assert.Equal(0f, HighladderTemplateData.GetWinningExp(6));
         }
@@ -63,11 +57,11 @@ namespace Game.Tests
         public void EventListsAreGroupedByTypeAndSingleLookupsTakeTheFirstOfAType()
         {
             Tables.Load(
-                "DoubleactiveTemplate", Csv("q_id,q_type", "41,1", "42,2", "43,1"),
-                "FireworksTemplate", Csv("q_id,q_type", "44,1", "45,1"),
-                "WordcollectionTemplate", Csv("q_id,q_type", "46,5", "47,6"),
-                "VipinvestTemplate", Csv("q_id,q_type,q_week", "48,9,1", "49,9,2"),
-                "ActivityTemplate", Csv("q_id,q_show", "50,-1", "51,0"));
+                "DoubleactiveTemplate", Tables.Csv("q_id,q_type", "41,1", "42,2", "43,1"),
+                "FireworksTemplate", Tables.Csv("q_id,q_type", "44,1", "45,1"),
+                "WordcollectionTemplate", Tables.Csv("q_id,q_type", "46,5", "47,6"),
+                "VipinvestTemplate", Tables.Csv("q_id,q_type,q_week", "48,9,1", "49,9,2"),
+                "ActivityTemplate", Tables.Csv("q_id,q_show", "50,-1", "51,0"));
 
             Assert.Equal(new[] { 41, 43 }, DoubleactiveTemplateData.GetDoubleactiveList(1).Select(t => t.q_id));
             Assert.Equal(41, DoubleactiveTemplateData.GetDoubleTemplateInfo(1).q_id);
@@ -87,9 +81,9 @@ namespace Game.Tests
         public void InvestShopAndTreasureRowsAreIndexedByTheirTypes()
         {
             Tables.Load(
-                "InvestTemplate", Csv("q_id,q_type,q_dangci", "61,1,1", "62,1,1", "63,1,2", "64,2,1"),
-                "ShopOpenLimitTemplate", Csv("id,shoptype,shoptag,openlevellimit", "71,1,2,30", "72,1,3,40"),
-                "XunbaoTemplate", Csv("q_id,q_type", "81,1", "82,2", "83,1"));
+                "InvestTemplate", Tables.Csv("q_id,q_type,q_dangci", "61,1,1", "62,1,1", "63,1,2", "64,2,1"),
+                "ShopOpenLimitTemplate", Tables.Csv("id,shoptype,shoptag,openlevellimit", "71,1,2,30", "72,1,3,40"),
+                "XunbaoTemplate", Tables.Csv("q_id,q_type", "81,1", "82,2", "83,1"));
 
             var grades = InvestTemplateData.GetGradeList(1);
             Assert.Equal(new[] { 1, 2 }, grades.Keys);
@@ -106,9 +100,9 @@ namespace Game.Tests
         public void BattlegroundRowsLoadTheirBaseFieldsAndScoreBandsIndexByTypeDanAndLevel()
         {
             Tables.Load(
-                "BattlefieldTemplate", Csv("q_id,q_openlevel,q_stage", "91,30,2"),
-                "CrossathleticsTemplate", Csv("q_id,q_startTime,q_KillCount", "92,20:00,5"),
-                "BattleGroundIntegralTemplate", Csv("q_id,q_type,q_dan,q_level,q_minIntegral",
+                "BattlefieldTemplate", Tables.Csv("q_id,q_openlevel,q_stage", "91,30,2"),
+                "CrossathleticsTemplate", Tables.Csv("q_id,q_startTime,q_KillCount", "92,20:00,5"),
+                "BattleGroundIntegralTemplate", Tables.Csv("q_id,q_type,q_dan,q_level,q_minIntegral",
                     "101,90,1,1,0", "102,90,1,2,100", "103,90,2,1,200", "104,90,1,2,150"));
 
             Assert.Equal(30, BattlefieldTemplateData.GetTemplate(91).q_openlevel);

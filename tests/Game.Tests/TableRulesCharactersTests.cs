@@ -7,11 +7,6 @@ namespace Game.Tests
     /// <summary>Character and progression tables through TemplateLoader.</summary>
     public class TableRulesCharactersTests
     {
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         const string RealmHeader = "q_id,jjadvance,jjreward,q_goodsId,q_shenjianlevelgenergy,jjmodel";
 
         static int[] Lock(HolyLockData d)
@@ -22,7 +17,7 @@ namespace Game.Tests
         [Fact]
         public void RealmUpRowParsesItsAdvanceRewardsLocksAndModels()
         {
-            Tables.Load("RealmUpTemplate", Csv(RealmHeader, "1,5001:3,\"101:2,102:5\",,1:2:3:4,7:8:9"));
+            Tables.Load("RealmUpTemplate", Tables.Csv(RealmHeader, "1,5001:3,\"101:2,102:5\",,1:2:3:4,7:8:9"));
 
             RealmUpTemplate realm = RealmUpTemplateData.GetTemplate(1);
             Assert.Equal(new[] { 5001, 3 }, new[] { realm.advanceData.id, realm.advanceData.num });
@@ -34,7 +29,7 @@ namespace Game.Tests
         [Fact]
         public void RealmUpLogsAndDropsMalformedEntriesAndKeepsTheRest()
         {
-            string log = Tables.Console(() => Tables.Load("RealmUpTemplate", Csv(RealmHeader,
+            string log = Tables.Console(() => Tables.Load("RealmUpTemplate", Tables.Csv(RealmHeader,
                 "2,bad,\"101:2,x:1,103\",9:1,\"1:2:3,5:6:7:8\",7:8")));
 
             RealmUpTemplate realm = RealmUpTemplateData.GetTemplate(2);
@@ -50,7 +45,7 @@ namespace Game.Tests
         [Fact]
         public void FriendLevelIsTheHighestReachedIntimacyThreshold()
         {
-            Tables.Load("FriendTemplate", Csv("q_id,q_level,q_intimacy", "1,1,0", "2,2,100", "3,3,300"));
+            Tables.Load("FriendTemplate", Tables.Csv("q_id,q_level,q_intimacy", "1,1,0", "2,2,100", "3,3,300"));
 
             Assert.Equal(2, FriendTemplateData.GetFriendTemplateLevel(150));
             Assert.Equal(3, FriendTemplateData.GetFriendTemplateLevel(300));
@@ -61,7 +56,7 @@ namespace Game.Tests
         [Fact]
         public void HeroRowsSeedTheHeroListAndTheLineupIsSortedByGrid()
         {
-            Tables.Load("HeroTemplate", Csv("q_id,q_show,q_activeskill,q_passiveskill,q_formationID",
+            Tables.Load("HeroTemplate", Tables.Csv("q_id,q_show,q_activeskill,q_passiveskill,q_formationID",
                 "501,1,\"11,12\",21,\"1,x,2\"", "502,1,13,,", "503,0,14,,"));
 
             Hero seeded = HeroTemplateData.GetHero(501);
@@ -84,9 +79,9 @@ namespace Game.Tests
         public void HeroValuesFormationsAndRunesParseTheirCompoundColumns()
         {
             string log = Tables.Console(() => Tables.Load(
-                "HeroValueTemplate", Csv("q_mainid,q_id,q_star,q_addstar", "1,501,1,\"1001:2,bad,1002:x\"", "2,501,2,1003:1"),
-                "FormationTemplate", Csv("q_id,q_forid,q_Att,q_Obtain", "901,90,5_100_200,\"101,x,102\"", "902,90,5_1,", "903,91,,"),
-                "RuneItemTemplate", Csv("id,runeitemid,level,attribute,q_resolve_item", "1,40,1,atk1,\"1117001,10;5,5\"", "2,40,2,atk2,\"5,5;1117001,30\"")));
+                "HeroValueTemplate", Tables.Csv("q_mainid,q_id,q_star,q_addstar", "1,501,1,\"1001:2,bad,1002:x\"", "2,501,2,1003:1"),
+                "FormationTemplate", Tables.Csv("q_id,q_forid,q_Att,q_Obtain", "901,90,5_100_200,\"101,x,102\"", "902,90,5_1,", "903,91,,"),
+                "RuneItemTemplate", Tables.Csv("id,runeitemid,level,attribute,q_resolve_item", "1,40,1,atk1,\"1117001,10;5,5\"", "2,40,2,atk2,\"5,5;1117001,30\"")));
 
             Assert.Equal(new[] { 1001, 2 }, HeroValueTemplateData.GetTemplate(1).AddStarList.SelectMany(a => new[] { a.id, a.num }));
             Assert.Equal(2, HeroValueTemplateData.GetTemplate(501, 2).q_mainid);
@@ -107,7 +102,7 @@ namespace Game.Tests
         [Fact]
         public void TitlesAreTrackedByGroupAndReportTheirState()
         {
-            Tables.Load("TitleTemplate", Csv("q_title_id,q_title_groupid,q_title_property", "601,60,\"2003_5,2003_8\"", "602,60,0"));
+            Tables.Load("TitleTemplate", Tables.Csv("q_title_id,q_title_groupid,q_title_property", "601,60,\"2003_5,2003_8\"", "602,60,0"));
 
             Assert.Equal(8, TitleTemplateData.GetTemplate(601).titleAddonDic[EGOODS_ADDON_PRO.EGAP_ATK_PHY_VALUE_ADD].min);
             Assert.Empty(TitleTemplateData.GetTemplate(602).titleAddonDic);
@@ -123,10 +118,10 @@ namespace Game.Tests
         public void ArtifactsGroupByTypeAndPickModelsIconsAndNamesByClassAndSex()
         {
             Tables.Load(
-                "ArtifactTemplate", Csv("q_id,q_type,s_type,q_model,q_name,q_icon,q_artifactscale",
+                "ArtifactTemplate", Tables.Csv("q_id,q_type,s_type,q_model,q_name,q_icon,q_artifactscale",
                     "701,3,1,1:0:5031;2:1:5032,1:9001;2:9002,1:icon_a;2:icon_b,1.5",
                     "702,4,2,0:0:6000,0:9003,0:icon_c,2"),
-                "ArtifactdrugsTemplate", Csv("q_id,q_type,q_num", "801,1,5", "802,1,6", "803,2,7"));
+                "ArtifactdrugsTemplate", Tables.Csv("q_id,q_type,q_num", "801,1,5", "802,1,6", "803,2,7"));
 
             Assert.Equal(701, ArtifactTemplateData.artifactDic[EArtifactUIType.EAUT_Artifact][3][701].q_id);
             Assert.Equal(702, ArtifactTemplateData.artifactDic[EArtifactUIType.EAUT_Fantastic][4][702].q_id);
@@ -146,10 +141,10 @@ namespace Game.Tests
         public void LevelTablesAnswerByTheirLevelColumn()
         {
             Tables.Load(
-                "RoleLevelTemplate", Csv("q_Level,q_Experience,q_peakReward", "1,100,", "2,18446744073709551615,\"1,3:5\""),
-                "PeakresetTemplate", Csv("q_id,q_cost,q_peaklevel,q_peakTotalReward", "1,500,7,r7"),
-                "CreateTemplate", Csv("q_professionid,q_active", "3,1"),
-                "RuneHoleTemplate", Csv("id,runeType,unlockRune,runeOrder", "1,a,10,4"));
+                "RoleLevelTemplate", Tables.Csv("q_Level,q_Experience,q_peakReward", "1,100,", "2,18446744073709551615,\"1,3:5\""),
+                "PeakresetTemplate", Tables.Csv("q_id,q_cost,q_peaklevel,q_peakTotalReward", "1,500,7,r7"),
+                "CreateTemplate", Tables.Csv("q_professionid,q_active", "3,1"),
+                "RuneHoleTemplate", Tables.Csv("id,runeType,unlockRune,runeOrder", "1,a,10,4"));
 
             Assert.Equal(ulong.MaxValue, RoleLevelTemplateData.GetNextLvExp(2));
             Assert.Equal(0UL, RoleLevelTemplateData.GetNextLvExp(3));

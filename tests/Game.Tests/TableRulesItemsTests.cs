@@ -7,18 +7,12 @@ namespace Game.Tests
     /// <summary>Items, equipment, attributes and crafting tables through TemplateLoader.</summary>
     public class TableRulesItemsTests
     {
-        /// <summary>A table's text: the header, the same header as the description row, then the rows.</summary>
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         const string GoodsHeader = "q_id,q_name,c_displayname,s_type,s_job,s_scriptid,s_attributeindex,q_suittype,q_suitcost,q_buff_id";
 
         [Fact]
         public void GoodsRowDerivesItsAddonsSuitsBuffAndNameLookup()
         {
-            Tables.Load("GoodsTemplate", Csv(GoodsHeader,
+            Tables.Load("GoodsTemplate", Tables.Csv(GoodsHeader,
                 "1001,Sword,0,3,0,12000345,\"2003_10_20,2013_5\",1:7;2:9,1:100_2:200,300_2"));
 
             GoodsTemplate g = GoodsTemplateData.GetTemplate(1001);
@@ -35,7 +29,7 @@ namespace Game.Tests
         [Fact]
         public void PayGoodsTakeCountQualityAndTheClassLimitFromTheGoodsTable()
         {
-            Tables.Load("GoodsTemplate", Csv(GoodsHeader,
+            Tables.Load("GoodsTemplate", Tables.Csv(GoodsHeader,
                 "1001,Sword,0,3,2,0,,0,,0", "1002,Potion,0,1,5,0,,0,,0"));
 
             List<PayGood> goods = PayGood.GetPayGoodNew("1001:2,0,1002:3:4");
@@ -51,7 +45,7 @@ namespace Game.Tests
         [Fact]
         public void CompoundRecipesAreIndexedByTargetWithTheirParsedCosts()
         {
-            Tables.Load("CompoundTemplate", Csv("q_id,q_composegoods,q_targetgoods,q_composegod,q_composemedium",
+            Tables.Load("CompoundTemplate", Tables.Csv("q_id,q_composegoods,q_targetgoods,q_composegod,q_composemedium",
                 "1,\"1001:2,1002:3,1001:9\",2001,3:500,7:2",
                 "2,0,2002,3:100,0",
                 "3,,2003,3:100,0",
@@ -68,7 +62,7 @@ namespace Game.Tests
         [Fact]
         public void DecompoundOutputsKeepTheFirstCountOfARepeatedItem()
         {
-            Tables.Load("DecompoundTemplate", Csv("q_id,q_obtaingoods",
+            Tables.Load("DecompoundTemplate", Tables.Csv("q_id,q_obtaingoods",
                 "1,\"2001:1,2002:2,2001:9\"", "2,0", "3,"));
 
             Assert.Equal(new Dictionary<int, int> { { 2001, 1 }, { 2002, 2 } }, DecompoundTemplateData.GetTemplate(1).obtainDic);
@@ -79,7 +73,7 @@ namespace Game.Tests
         [Fact]
         public void HechengRowsParseTheirChoicesAndAreFoundByLabelsAndMaterial()
         {
-            Tables.Load("HechengTemplate", Csv("q_id,q_label1,q_label2,q_label3,q_label4,q_label5,q_minormaterial,q_choose_type,q_probability",
+            Tables.Load("HechengTemplate", Tables.Csv("q_id,q_label1,q_label2,q_label3,q_label4,q_label5,q_minormaterial,q_choose_type,q_probability",
                 "1,1,1,1,4,0,\"5001,2\",\"1,2\",\"3,2500;4,5000\"",
                 "2,1,1,1,4,7,,0,0",
                 "3,2,1,1,5,0,5002,,"));
@@ -105,9 +99,9 @@ namespace Game.Tests
         public void AttackValuesWeighStrengthenAddonsByTheForceTableAndTheClass()
         {
             Tables.Load(
-                "ForceTemplate", Csv("q_Occupation,q_attack_max,q_magic_attack_max,q_hp", "1,2,4,0.5"),
-                "GoodsTemplate", Csv(GoodsHeader, "1101,Blade,0,3,0,0,\"10401_0_5,10402_0_3,10400_0_10,10400_0_1\",0,,0"),
-                "GoodsUpTemplate", Csv("q_id,q_postionid,q_uplevel,q_property", "1,4,2,10400_0_3", "2,4,3,"));
+                "ForceTemplate", Tables.Csv("q_Occupation,q_attack_max,q_magic_attack_max,q_hp", "1,2,4,0.5"),
+                "GoodsTemplate", Tables.Csv(GoodsHeader, "1101,Blade,0,3,0,0,\"10401_0_5,10402_0_3,10400_0_10,10400_0_1\",0,,0"),
+                "GoodsUpTemplate", Tables.Csv("q_id,q_postionid,q_uplevel,q_property", "1,4,2,10400_0_3", "2,4,3,"));
 
             GoodsTemplate blade = GoodsTemplateData.GetTemplate(1101);
             // A repeated type keeps the later entry, and the sum is cut to an integer.
@@ -125,10 +119,10 @@ namespace Game.Tests
         public void SuitsParseTheirPartsAndSkillsAndNameGoodsSuitsThroughTheLanguageTable()
         {
             Tables.Load(
-                "LanguageTemplate", Csv("q_id,q_text", "71,Dawn Set", "72,Dawn"),
-                "SuitTemplate", Csv("q_id,q_suittype,q_suitnumber,q_suitproperty,q_suitskill,q_suitname,q_suititem,q_suitprefix,q_percent_ability",
+                "LanguageTemplate", Tables.Csv("q_id,q_text", "71,Dawn Set", "72,Dawn"),
+                "SuitTemplate", Tables.Csv("q_id,q_suittype,q_suitnumber,q_suitproperty,q_suitskill,q_suitname,q_suititem,q_suitprefix,q_percent_ability",
                     "7002,7,2,\"2003_10,2003_30\",\"501,502\",71,\"1:11,2:12,1:13\",72,2013_5"),
-                "GoodsTemplate", Csv(GoodsHeader, "1201,Helm,0,3,0,0,,1:7,,0"));
+                "GoodsTemplate", Tables.Csv(GoodsHeader, "1201,Helm,0,3,0,0,,1:7,,0"));
 
             SuitTemplate suit = SuitTemplateData.GetSuitData(7);
             Assert.Equal(30, suit.suitAddonDic[EGOODS_ADDON_PRO.EGAP_ATK_PHY_VALUE_ADD].min);
@@ -146,12 +140,12 @@ namespace Game.Tests
         public void RowInitsIndexTheirAttributesAndCosts()
         {
             Tables.Load(
-                "GoodsTemplate", Csv(GoodsHeader, "1301,Ore,0,1,3,0,,0,,0"),
-                "TreasurePavilionTemplate", Csv("q_level,q_treasure,s_attributeindex,q_costs", "1,0,\"2003_4,2003_6\",\"1301:2,0\""),
-                "TotalstarTemplate", Csv("q_id,q_star,q_attribute", "1,10,\"2013_3,2023_4\"", "2,20,"),
-                "UpTargetTemplate", Csv("q_ID,q_uptarget,q_property", "1,5,2033_9"),
-                "GoodsItemUpStar", Csv("q_upstar,q_costgold,q_costgoodsid", "1,3:400,1301:5", "2,0,0"),
-                "RecastqualityTemplate", Csv("q_quality,q_qualitygold,q_qualitynumber,q_qualitygem", "4,\"0:0,1:50\",\"0:1,2:3\",0:7"));
+                "GoodsTemplate", Tables.Csv(GoodsHeader, "1301,Ore,0,1,3,0,,0,,0"),
+                "TreasurePavilionTemplate", Tables.Csv("q_level,q_treasure,s_attributeindex,q_costs", "1,0,\"2003_4,2003_6\",\"1301:2,0\""),
+                "TotalstarTemplate", Tables.Csv("q_id,q_star,q_attribute", "1,10,\"2013_3,2023_4\"", "2,20,"),
+                "UpTargetTemplate", Tables.Csv("q_ID,q_uptarget,q_property", "1,5,2033_9"),
+                "GoodsItemUpStar", Tables.Csv("q_upstar,q_costgold,q_costgoodsid", "1,3:400,1301:5", "2,0,0"),
+                "RecastqualityTemplate", Tables.Csv("q_quality,q_qualitygold,q_qualitynumber,q_qualitygem", "4,\"0:0,1:50\",\"0:1,2:3\",0:7"));
 
             TreasurePavilionTemplate level = TreasurePavilionTemplateData.GetTemplate(1);
             Assert.Equal(new[] { 1301 }, level.consumeList.Select(p => p.index));
@@ -171,11 +165,11 @@ namespace Game.Tests
         public void HoldersIndexRowsByTheirNonKeyColumns()
         {
             Tables.Load(
-                "PacketGridsTemplate", Csv("q_id,q_type,q_needGem", "1,0,10", "2,0,20", "3,1,5", "4,0,30", "5,2,99", "6,1,6"),
-                "CommonGotoTemplate", Csv("q_id,q_goods_id,q_way_id", "1,1001,8", "2,1002,9", "3,1001,7"),
-                "HuoBiTemplate", Csv("q_id,q_jiemian,q_zileixing,q_huobi", "1,3,0,1;2", "2,3,1,5"),
-                "ExperiencedanTemplate", Csv("q_id,q_level,q_type,q_exp", "1,10,1,100", "2,10,2,250"),
-                "AttributeNameTemplate", Csv("id,q_name,q_percent", "2003,0,100"));
+                "PacketGridsTemplate", Tables.Csv("q_id,q_type,q_needGem", "1,0,10", "2,0,20", "3,1,5", "4,0,30", "5,2,99", "6,1,6"),
+                "CommonGotoTemplate", Tables.Csv("q_id,q_goods_id,q_way_id", "1,1001,8", "2,1002,9", "3,1001,7"),
+                "HuoBiTemplate", Tables.Csv("q_id,q_jiemian,q_zileixing,q_huobi", "1,3,0,1;2", "2,3,1,5"),
+                "ExperiencedanTemplate", Tables.Csv("q_id,q_level,q_type,q_exp", "1,10,1,100", "2,10,2,250"),
+                "AttributeNameTemplate", Tables.Csv("id,q_name,q_percent", "2003,0,100"));
 
             Assert.Equal(20 + 30, PacketGridsTemplateData.GetCost((int)BackpackTypeEnum.BackpackType_Bag, 1, 5));
             Assert.Equal(5 + 6, PacketGridsTemplateData.GetCost(1, 0, 1));

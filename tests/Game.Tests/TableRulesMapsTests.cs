@@ -7,19 +7,13 @@ namespace Game.Tests
 {
     public class TableRulesMapsTests
     {
-        /// <summary>A table's CSV text: the header row, the same names as the description row, then the rows.</summary>
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         [Fact]
         public void MapTablesGiveTheIssueExamples()
         {
             Tables.Load(
-                "TransmitTemplate", Csv("mapID,linkMaps", "100,\"105,3,0;106,4,2\""),
-                "BossTemplate", Csv("q_id,q_daily_entry", "1,\"0:1,3:2\""),
-                "EscortTemplate", Csv("q_id,q_doubletime", "1,\"10:00-12:00,20:30-21:45\""));
+                "TransmitTemplate", Tables.Csv("mapID,linkMaps", "100,\"105,3,0;106,4,2\""),
+                "BossTemplate", Tables.Csv("q_id,q_daily_entry", "1,\"0:1,3:2\""),
+                "EscortTemplate", Tables.Csv("q_id,q_doubletime", "1,\"10:00-12:00,20:30-21:45\""));
 
             Assert.Equal(3, TransmitTemplateData.GetMapDoor(100, 2, 105).doorID);
             Assert.Equal(4, TransmitTemplateData.GetMapDoor(100, 2, 106).doorID);
@@ -34,7 +28,7 @@ namespace Game.Tests
         public void TransmitSkipsBadOrRepeatedRoutesAndPrefersTheAnyFactionDoor()
         {
             string log = Tables.Console(() => Tables.Load("TransmitTemplate",
-                Csv("mapID,linkMaps", "200,\"201,1,0;201,2,3;202,5;203,x,1;201,9,0;204,7,1\"")));
+                Tables.Csv("mapID,linkMaps", "200,\"201,1,0;201,2,3;202,5;203,x,1;201,9,0;204,7,1\"")));
 
             Assert.Contains("地图寻路传送配置错误，id200, 错误202,5", log);
             Assert.Contains("错误203,x,1", log);
@@ -49,8 +43,8 @@ namespace Game.Tests
         public void BossDailyEntriesSkipBadPairsAndBossesAreFoundByTypeLayerSceneAndMonster()
         {
             Tables.Load(
-                "MonsterTemplate", Csv("q_id", "5001"),
-                "BossTemplate", Csv("q_id,q_monsterId,q_type,q_layer,q_sceneid,q_daily_entry",
+                "MonsterTemplate", Tables.Csv("q_id", "5001"),
+                "BossTemplate", Tables.Csv("q_id,q_monsterId,q_type,q_layer,q_sceneid,q_daily_entry",
                     "301,5001,31,1,3001,\"1,,2:4,2:5\"", "302,5002,31,2,3002,", "303,5003,32,1,3003,\"0:1\""));
 
             BossTemplate boss = BossTemplateData.GetTemplate(301);
@@ -70,7 +64,7 @@ namespace Game.Tests
         [Fact]
         public void EscortTakesLimitAndDoubleTimeFromItsFirstRowAndKeepsTheLastTimesWhenNoneAreSet()
         {
-            Tables.Load("EscortTemplate", Csv("q_id,q_num,q_doubletime,q_deliverquest", "41,3,08:15-09:00,4100", "42,5,,4200"));
+            Tables.Load("EscortTemplate", Tables.Csv("q_id,q_num,q_doubletime,q_deliverquest", "41,3,08:15-09:00,4100", "42,5,,4200"));
 
             Assert.Equal(3, EscortTemplateData.GetMaxNum());
             Assert.Equal("08:15-09:00", EscortTemplateData.GetDoubleTime());
@@ -78,7 +72,7 @@ namespace Game.Tests
             Assert.Null(EscortTemplateData.GetTemplateByFinishQuestID(4300));
             Assert.Equal(DateTime.Today.AddHours(9), EscortTemplateData.GetActiveTime()[DateTime.Today.AddHours(8.25)]);
 
-            Tables.Load("EscortTemplate", Csv("q_id,q_num,q_doubletime", "43,2,"));
+            Tables.Load("EscortTemplate", Tables.Csv("q_id,q_num,q_doubletime", "43,2,"));
             Assert.Equal(new[] { DateTime.Today.AddHours(8.25) }, EscortTemplateData.GetActiveTime().Keys);
         }
 
@@ -86,10 +80,10 @@ namespace Game.Tests
         public void LevelRangesHangUpPointsAndPerMapListsComeFromTheirRows()
         {
             Tables.Load(
-                "WorldLevelTemplate", Csv("q_id,q_minlevel,q_maxlevel", "51,30,39", "52,40,49"),
-                "HungUpTemplate", Csv("q_id,q_position", "61,\"1,2,3;4,5;x,1,1;7,8,9\""),
-                "SceneModelTemplate", Csv("q_ID,q_MapId", "71,700", "72,701", "73,700"),
-                "TriggerTransmitTemplate", Csv("q_id,q_mapid", "81,800", "82,800"));
+                "WorldLevelTemplate", Tables.Csv("q_id,q_minlevel,q_maxlevel", "51,30,39", "52,40,49"),
+                "HungUpTemplate", Tables.Csv("q_id,q_position", "61,\"1,2,3;4,5;x,1,1;7,8,9\""),
+                "SceneModelTemplate", Tables.Csv("q_ID,q_MapId", "71,700", "72,701", "73,700"),
+                "TriggerTransmitTemplate", Tables.Csv("q_id,q_mapid", "81,800", "82,800"));
 
             Assert.Equal(51, WorldLevelTemplateData.GetTemplateByLevel(39).q_id);
             Assert.Equal(52, WorldLevelTemplateData.GetTemplateByLevel(40).q_id);
@@ -100,7 +94,7 @@ namespace Game.Tests
             Assert.Equal(new[] { 81, 82 }, TriggerTransmitTemplateData.GetTriggerTransmits(800).Select(t => t.q_id));
             Assert.Null(TriggerTransmitTemplateData.GetTriggerTransmits(801));
 
-            Tables.Load("TriggerTransmitTemplate", Csv("q_id,q_mapid", "83,800"));
+            Tables.Load("TriggerTransmitTemplate", Tables.Csv("q_id,q_mapid", "83,800"));
             Assert.Equal(new[] { 83 }, TriggerTransmitTemplateData.GetTriggerTransmits(800).Select(t => t.q_id));
         }
 

@@ -5,20 +5,14 @@ namespace Game.Tests
 {
     public class TableRulesQuestsTests
     {
-        /// <summary>A table's CSV text: the header row, the same names as the description row, then the rows.</summary>
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         [Fact]
         public void QuestTablesGiveTheIssueExamples()
         {
             Tables.Load(
-                "TaskTemplate", Csv("q_id,q_conditions", "1,\"18,0,45\""),
-                "ChapterTemplate", Csv("q_id,q_maintarget,q_childtarger", "3,900,\"101,,x,102\""),
-                "NoviceGuideTemplate", Csv("GroupId,TriggerType,TriggerData", "7,2,30", "8,2,31"),
-                "NoviceGuideGroupTemplate", Csv("ID,GroupId,Step", "71,7,1", "81,8,1", "72,7,2"));
+                "TaskTemplate", Tables.Csv("q_id,q_conditions", "1,\"18,0,45\""),
+                "ChapterTemplate", Tables.Csv("q_id,q_maintarget,q_childtarger", "3,900,\"101,,x,102\""),
+                "NoviceGuideTemplate", Tables.Csv("GroupId,TriggerType,TriggerData", "7,2,30", "8,2,31"),
+                "NoviceGuideGroupTemplate", Tables.Csv("ID,GroupId,Step", "71,7,1", "81,8,1", "72,7,2"));
 
             Assert.True(TaskTemplateData.GetTemplate(1).isLimitLevel);
             Assert.Equal(45, TaskTemplateData.GetTemplate(1).limitLevel);
@@ -32,7 +26,7 @@ namespace Game.Tests
         [Fact]
         public void TaskLimitsTheLevelOnlyForCondition18WithThreeValuesAndSplitsItsTips()
         {
-            Tables.Load("TaskTemplate", Csv("q_id,q_conditions,q_tiptype,q_tip,q_tiplink",
+            Tables.Load("TaskTemplate", Tables.Csv("q_id,q_conditions,q_tiptype,q_tip,q_tiplink",
                 "11,\"5,0,45\",2,m1;m2,\"1,2;3,4\"", "12,\"18,0\",0,,", "13,,0,,"));
 
             Assert.False(TaskTemplateData.GetTemplate(11).isLimitLevel);
@@ -50,7 +44,7 @@ namespace Game.Tests
         [Fact]
         public void ChapterFindsChildTasksByMainTaskAndGivesEmptyOrZeroWhenNothingMatches()
         {
-            Tables.Load("ChapterTemplate", Csv("q_id,q_maintarget,q_childtarger", "4,910,\"201,202\"", "5,920,203"));
+            Tables.Load("ChapterTemplate", Tables.Csv("q_id,q_maintarget,q_childtarger", "4,910,\"201,202\"", "5,920,203"));
 
             Assert.Equal(new[] { 203 }, ChapterTemplateData.GetChildTaskIdList(920, true));
             Assert.Empty(ChapterTemplateData.GetChildTaskIdList(999, true));
@@ -64,8 +58,8 @@ namespace Game.Tests
         public void NoviceGuideSkipsStepsOfAMissingGuideAndAnswersUnknownLookupsEmpty()
         {
             string log = Tables.Console(() => Tables.Load(
-                "NoviceGuideTemplate", Csv("GroupId,TriggerType,TriggerData", "21,4,1"),
-                "NoviceGuideGroupTemplate", Csv("ID,GroupId,Step", "211,21,1", "221,22,3")));
+                "NoviceGuideTemplate", Tables.Csv("GroupId,TriggerType,TriggerData", "21,4,1"),
+                "NoviceGuideGroupTemplate", Tables.Csv("ID,GroupId,Step", "211,21,1", "221,22,3")));
 
             Assert.Contains("GroupId:22,step:3", log);
             Assert.Equal(new[] { 211 }, NoviceGuideTemplateData.GetNoviceGuideGroupItemList(21).Select(g => g.ID));
@@ -83,7 +77,7 @@ namespace Game.Tests
         [Fact]
         public void QuestEffectAnswersOnlyForItsOwnTriggerTypeAndReadsItsPosition()
         {
-            Tables.Load("QuestEffectTemplate", Csv("q_ID,q_TriggerType,q_PosX,q_EffectId", "31,2,\"1,2,3\",9"));
+            Tables.Load("QuestEffectTemplate", Tables.Csv("q_ID,q_TriggerType,q_PosX,q_EffectId", "31,2,\"1,2,3\",9"));
 
             Assert.True(QuestEffectTemplateData.HaveEffectForQuest(31, QuestEffectTriggerType.ACCEPT_QUEST));
             Assert.False(QuestEffectTemplateData.HaveEffectForQuest(31, QuestEffectTriggerType.FINISH_QUEST));
@@ -96,7 +90,7 @@ namespace Game.Tests
         [Fact]
         public void TriggerCasesAreGroupedByTriggerIdInRowOrder()
         {
-            Tables.Load("TriggerCaseTemplate", Csv("q_id,q_triggerid,q_index", "41,400,1", "42,401,1", "43,400,2"));
+            Tables.Load("TriggerCaseTemplate", Tables.Csv("q_id,q_triggerid,q_index", "41,400,1", "42,401,1", "43,400,2"));
 
             Assert.True(TriggerCaseTemplateData.IsTriggerIdAalid(400));
             Assert.Equal(new[] { 41, 43 }, TriggerCaseTemplateData.GetTriggerCases(400).Select(c => c.q_id));
@@ -108,8 +102,8 @@ namespace Game.Tests
         public void FunctionLimitsIndexTypeAndOrderAndNameAFunctionPerJob()
         {
             string log = Tables.Console(() => Tables.Load(
-                "LanguageTemplate", Csv("q_id,q_text", "500,Blade", "501,Staff", "502,Bag"),
-                "FunctionLimitTemplate", Csv("functionID,Type,Order,DetalTipID,showmodelid",
+                "LanguageTemplate", Tables.Csv("q_id,q_text", "500,Blade", "501,Staff", "502,Bag"),
+                "FunctionLimitTemplate", Tables.Csv("functionID,Type,Order,DetalTipID,showmodelid",
                     "51,Level,1,\"1:500;2:501\",\"1:7001;2:7002\"",
                     "52,FinishQuest,2,502,7003",
                     "53,Level,2,502,7004",

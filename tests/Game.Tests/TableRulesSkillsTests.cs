@@ -7,11 +7,6 @@ namespace Game.Tests
     /// <summary>Skill, buff and effect tables through TemplateLoader.</summary>
     public class TableRulesSkillsTests
     {
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         const string SkillHeader = "q_skillID_q_grade,q_skillID,q_skill_level,q_nextskillID,q_cd,q_skillclassify,q_damage_point,SkillActionInfo,SkillEffects";
         const string Actions = "SkillActionInfo_id,ActionID,Action_type";
         const string Effects = "SkillEffects_ID,EffectID";
@@ -26,9 +21,9 @@ namespace Game.Tests
         {
             // The skill table loads before the action and effect tables it links to.
             Tables.Load(
-                "SkillTemplate", Csv(SkillHeader, "10_1,10,1,11,3000,0,\"100,250\",5,\"0,7\"", "11_1,11,1,0,5000,0,0,,0"),
-                "SkillActionTemplate", Csv(Actions, "5,100,0"),
-                "SkilleffectTemplate", Csv(Effects, "7,700"));
+                "SkillTemplate", Tables.Csv(SkillHeader, "10_1,10,1,11,3000,0,\"100,250\",5,\"0,7\"", "11_1,11,1,0,5000,0,0,,0"),
+                "SkillActionTemplate", Tables.Csv(Actions, "5,100,0"),
+                "SkilleffectTemplate", Tables.Csv(Effects, "7,700"));
 
             SkillTemplate first = SkillTemplateData.GetTemplate("10_1");
             SkillTemplate next = SkillTemplateData.GetTemplate(11);
@@ -43,13 +38,13 @@ namespace Game.Tests
         public void ComboSkillsKeepTheirCooldownAndBadLinksAreLoggedAndSkipped()
         {
             string log = Tables.Console(() => Tables.Load(
-                "SkillTemplate", Csv(SkillHeader,
+                "SkillTemplate", Tables.Csv(SkillHeader,
                     "20_1,20,1,21,1000,1,0,\"5,x,99\",\"7,9\"",
                     "20_2,20,2,0,500,0,0,5,0",
                     "21_1,21,1,22,2000,0,\"100,x,300\",5,0",
                     "22_1,22,1,0,4000,0,,5,0"),
-                "SkillActionTemplate", Csv(Actions, "5,100,0"),
-                "SkilleffectTemplate", Csv(Effects, "7,700")));
+                "SkillActionTemplate", Tables.Csv(Actions, "5,100,0"),
+                "SkilleffectTemplate", Tables.Csv(Effects, "7,700")));
 
             SkillTemplate combo = SkillTemplateData.GetTemplate(20, 0);
             Assert.Equal(1000, combo.q_cd);
@@ -72,7 +67,7 @@ namespace Game.Tests
         public void BuffFightStatesDecideMovingAndSelectingAndABadStateListFailsTheRow()
         {
             const string header = "q_id,q_buffID_grade,q_buff_id,q_buff_level,q_fight_state";
-            Tables.Load("BuffTemplate", Csv(header, "3101,310_1,310,1,\"1,2\"", "3102,310_2,310,2,7", "3103,311_1,311,1,"));
+            Tables.Load("BuffTemplate", Tables.Csv(header, "3101,310_1,310,1,\"1,2\"", "3102,310_2,310,2,7", "3103,311_1,311,1,"));
 
             BuffTemplate stun = BuffTemplateData.GetTemplate(310, 1);
             Assert.Equal(3101, stun.q_id);
@@ -83,7 +78,7 @@ namespace Game.Tests
             Assert.Equal(0, BuffTemplateData.GetTemplate(310, 3).q_id);
             Assert.Equal(0, BuffTemplateData.GetTemplate(319, 1).q_id);
 
-            string log = Tables.Console(() => Tables.Load("BuffTemplate", Csv(header, "3201,320_1,320,1,\"1,,2\"")));
+            string log = Tables.Console(() => Tables.Load("BuffTemplate", Tables.Csv(header, "3201,320_1,320,1,\"1,,2\"")));
 
             Assert.Contains("Template init error", log);
             Assert.Contains("q_fight_state 配置错误 q_buffID_grade:320_1", log);
@@ -93,7 +88,7 @@ namespace Game.Tests
         [Fact]
         public void ShakeRowsParseTheirItemsUpToABadOne()
         {
-            string log = Tables.Console(() => Tables.Load("ShakeTemplate", Csv("q_shakeId,q_sync,q_intervalTime,q_shakeDelayTime,q_shakItem",
+            string log = Tables.Console(() => Tables.Load("ShakeTemplate", Tables.Csv("q_shakeId,q_sync,q_intervalTime,q_shakeDelayTime,q_shakItem",
                 "1,0,0.1,0,\"0.5|1,2,3|4,5,6|7,8,9|1,1,1;0.25|0,0,1|0|0|0\"",
                 "2,0,0.1,0,\"0.5|1,2,3|4,5,6|7,8,9|1,1,1;bad\"")));
 
@@ -112,10 +107,10 @@ namespace Game.Tests
         public void StatusKeysCameraOffsetsAndPkNamesComeFromTheirRows()
         {
             Tables.Load(
-                "LanguageTemplate", Csv("q_id,q_text", "81,Red name"),
-                "BehaviorTemplate", Csv("q_id,NoMove,NoSkill", "STATIC_FAINT,1,0"),
-                "PKStateTemplate", Csv("State,SignID", "2,81"),
-                "BossCamTemplate", Csv("q_id,q_trackedObjectOffset", "1,\"0,1.5,0\"", "2,0"));
+                "LanguageTemplate", Tables.Csv("q_id,q_text", "81,Red name"),
+                "BehaviorTemplate", Tables.Csv("q_id,NoMove,NoSkill", "STATIC_FAINT,1,0"),
+                "PKStateTemplate", Tables.Csv("State,SignID", "2,81"),
+                "BossCamTemplate", Tables.Csv("q_id,q_trackedObjectOffset", "1,\"0,1.5,0\"", "2,0"));
 
             BehaviorTemplate faint = BehaviorTemplateData.GetTemplate(PersonBaseStatus.STATIC_FAINT);
             Assert.True(faint.NoMove);

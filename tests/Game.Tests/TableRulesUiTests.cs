@@ -7,20 +7,14 @@ namespace Game.Tests
 {
     public class TableRulesUiTests
     {
-        /// <summary>A table's CSV text: the header row, the same names as the description row, then the rows.</summary>
-        static string Csv(string header, params string[] rows)
-        {
-            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
-        }
-
         [Fact]
         public void UiTablesGiveTheIssueExamples()
         {
             Tables.Load(
-                "ColorTemplate", Csv("id,R,G,B,A,HexColor", "5,255,128,0,255,FF8000FF"),
-                "UIModelSizeTemplate", Csv("q_id,q_modelSize", "m1,1_1.5_0_-1_0_0_180_0"),
-                "RedPointTemplate", Csv("id,parentID", "1,0", "2,1"),
-                "WordsTemplate", Csv("q_type,q_values", "0,Li", "1,Wei", "3,bad;ugly"));
+                "ColorTemplate", Tables.Csv("id,R,G,B,A,HexColor", "5,255,128,0,255,FF8000FF"),
+                "UIModelSizeTemplate", Tables.Csv("q_id,q_modelSize", "m1,1_1.5_0_-1_0_0_180_0"),
+                "RedPointTemplate", Tables.Csv("id,parentID", "1,0", "2,1"),
+                "WordsTemplate", Tables.Csv("q_type,q_values", "0,Li", "1,Wei", "3,bad;ugly"));
 
             Color color = ColorTemplateData.GetColorById(5);
             Assert.Equal(new[] { 1f, 0.502f, 0f, 1f }, new[] { color.r, color.g, color.b, color.a }, new Near(0.001f));
@@ -45,7 +39,7 @@ namespace Game.Tests
         [Fact]
         public void ModelSizeSkipsShortEntriesKeepsTheFirstOfATypeAndLeavesRotationIdentityWithoutAngles()
         {
-            Tables.Load("UIModelSizeTemplate", Csv("q_id,q_modelSize", "m2,1_2_0_0;2_3_1_2_3;2_4_0_0_0;5_1_0_0_0_90_0_0", "m3,"));
+            Tables.Load("UIModelSizeTemplate", Tables.Csv("q_id,q_modelSize", "m2,1_2_0_0;2_3_1_2_3;2_4_0_0_0;5_1_0_0_0_90_0_0", "m3,"));
 
             Dictionary<EModelUIType, ModelSizePos> cache = UIModelSizeTemplateData.GetTemplate("m2").ModelSizePosCache;
             Assert.Equal(new[] { EModelUIType.EMUIT_Mount_Collet, EModelUIType.EMUIT_Boss }, cache.Keys.ToArray());
@@ -59,7 +53,7 @@ namespace Game.Tests
         [Fact]
         public void RedPointParentFollowsItsChildrenAndReportsThroughItsHooks()
         {
-            Tables.Load("RedPointTemplate", Csv("id,parentID,offset", "10,0,\"1,2,3\"", "11,10,", "12,10,", "13,99,"));
+            Tables.Load("RedPointTemplate", Tables.Csv("id,parentID,offset", "10,0,\"1,2,3\"", "11,10,", "12,10,", "13,99,"));
             var reported = new List<string>();
             RedPointTemplateData.addReaPoint = (id, on) => reported.Add(id + ":" + on);
             bool? parentShown = null;
@@ -89,7 +83,7 @@ namespace Game.Tests
         [Fact]
         public void WordsMaskEveryListedWordAndGiveAPlaceholderForAMissingNameList()
         {
-            Tables.Load("WordsTemplate", Csv("q_type,q_values", "2,Mei", "3,ab;;b;cd"));
+            Tables.Load("WordsTemplate", Tables.Csv("q_type,q_values", "2,Mei", "3,ab;;b;cd"));
 
             string masked;
             Assert.True(WordsTemplateData.CheckWords("ab cd abc", out masked));
@@ -101,7 +95,7 @@ namespace Game.Tests
             Assert.Equal("ErorrMei", WordsTemplateData.GetRandomName(2));
             Assert.Equal("Erorr", WordsTemplateData.GetLastName(5));
 
-            Tables.Load("WordsTemplate", Csv("q_type,q_values", "0,Li"));
+            Tables.Load("WordsTemplate", Tables.Csv("q_type,q_values", "0,Li"));
             Assert.False(WordsTemplateData.CheckWords("ab", out masked));
             Assert.Equal("ab", masked);
         }
@@ -109,7 +103,7 @@ namespace Game.Tests
         [Fact]
         public void EmojiMatchesCodesAndIconsBySubstring()
         {
-            Tables.Load("EmojiTemplate", Csv("q_id,q_analysis,q_icon,q_frameTime", "61,#smile,face_smile,0.1", "62,#cry,face_cry,0.2"));
+            Tables.Load("EmojiTemplate", Tables.Csv("q_id,q_analysis,q_icon,q_frameTime", "61,#smile,face_smile,0.1", "62,#cry,face_cry,0.2"));
 
             Assert.Equal("face_cry", EmojiTemplateData.AnalysisBrow("#cr"));
             Assert.Equal("", EmojiTemplateData.AnalysisBrow("#laugh"));
@@ -123,10 +117,10 @@ namespace Game.Tests
         public void ConfigTeamAndAttributeLookupsAnswerTheirDefaultsForUnknownKeys()
         {
             Tables.Load(
-                "LanguageTemplate", Csv("q_id,q_text", "600,Attack"),
-                "GlobalConfigTemplate", Csv("name,value", "maxLevel,120"),
-                "TeamTemplate", Csv("q_id,q_type,q_function_id,q_typeLanguage,q_Languagepack", "71,3,700,601,602"),
-                "AttributeNameTemplate", Csv("id,q_name,q_percent", "81,600,100"));
+                "LanguageTemplate", Tables.Csv("q_id,q_text", "600,Attack"),
+                "GlobalConfigTemplate", Tables.Csv("name,value", "maxLevel,120"),
+                "TeamTemplate", Tables.Csv("q_id,q_type,q_function_id,q_typeLanguage,q_Languagepack", "71,3,700,601,602"),
+                "AttributeNameTemplate", Tables.Csv("id,q_name,q_percent", "81,600,100"));
 
             Assert.Equal("120", GlobalConfigTemplateData.GetStr("maxLevel"));
             Assert.Equal("", GlobalConfigTemplateData.GetStr("minLevel"));
@@ -144,8 +138,8 @@ namespace Game.Tests
         public void UiRowsKeyedByEnumNameAndUnsignedIdLoadAndIconStateShowsOnlyType1()
         {
             Tables.Load(
-                "UITemplate", Csv("ID,SoundID,Name", "UIMain,3,main", "14,4,bag"),
-                "UIGeneralGotoTemplate", Csv("q_id,q_uiID,Name", "3000000000,4,far"));
+                "UITemplate", Tables.Csv("ID,SoundID,Name", "UIMain,3,main", "14,4,bag"),
+                "UIGeneralGotoTemplate", Tables.Csv("q_id,q_uiID,Name", "3000000000,4,far"));
 
             Assert.Equal("main", UITemplateData.GetTemplate(UI_ID_ENUM.UIMain).Name);
             Assert.Equal("bag", UITemplateData.GetTemplate(UI_ID_ENUM.UIPackage).Name);

@@ -21,6 +21,12 @@ namespace Game.Tests
             UnityEngine.Object.DestroyImmediate(go);
         }
 
+        /// <summary>A table's CSV text: the header row, the same names as the description row, then the rows.</summary>
+        public static string Csv(string header, params string[] rows)
+        {
+            return header + "\n" + header + "\n" + string.Join("\n", rows) + "\n";
+        }
+
         /// <summary>Runs the action and returns what it wrote to the console.</summary>
         public static string Console(Action action)
         {
