@@ -128,7 +128,7 @@ namespace quarenia.core
                 assetsData.RemoveAt(assetsData.Count - 1);
 
                 yield return GameAsset.IDownLoadAsset(ia.GetName(), GameAssetConfig.GetBundleName(ia.GetName()),
-                    delegate(Object obj) { if (onDownOver != null && obj) onDownOver(ia); }, curProgress);
+                    delegate(Object obj) { if (onDownOver != null) onDownOver(ia); }, curProgress);
             }
 
             if (totalProgress != null)

@@ -298,6 +298,39 @@ namespace quarenia.core
         internal static void Update()
         {
             UpdateOperations();
+            UpdateCache();
+        }
+
+        /// <summary>
+        /// Keeps the loaded cache within maxCacheCount, dropping entries from the end of the
+        /// CompareAssetOperation order, and drops entries loaded more than cacheTime seconds ago.
+        /// Resident bundles are never dropped.
+        /// </summary>
+        private static void UpdateCache()
+        {
+            if (loadedAssetOperationCache.Count > maxCacheCount)
+            {
+                loadedAssetOperationCache.Sort(CompareAssetOperation);
+                for (int i = loadedAssetOperationCache.Count - 1; i >= 0 && loadedAssetOperationCache.Count > maxCacheCount; i--)
+                {
+                    AssetOperation o = loadedAssetOperationCache[i];
+                    if (!GameAssetConfig.IsResidentAssets(o.assetBundleName))
+                    {
+                        loadedAssetOperationCache.RemoveAt(i);
+                        o.Dispose();
+                    }
+                }
+            }
+            float now = Time.realtimeSinceStartup;
+            loadedAssetOperationCache.RemoveAll(delegate (AssetOperation o)
+            {
+                if (now - o.LoadTime > cacheTime && !GameAssetConfig.IsResidentAssets(o.assetBundleName))
+                {
+                    o.Dispose();
+                    return true;
+                }
+                return false;
+            });
         }
 
         #region Clear bundle

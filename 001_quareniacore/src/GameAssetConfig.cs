@@ -17,8 +17,7 @@ namespace quarenia.core
             WWW,
             Persistent,
             DownLoad,
-            Local,
-            Collect
+            Local
         }
 
         public enum AssetbundleUpdateTypes

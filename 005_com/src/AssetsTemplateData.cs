@@ -17,8 +17,8 @@ public class AssetsTemplateData : TemplateDict<string, AssetsTemplate>
     /// <returns></returns>
     public static List<IAsset> GetDownLoadAsset(Predicate<IAsset> condition)
     {
-        // A null condition accepts every bundle; only those GameAssetConfig reports as Collect are
-        // returned.
+        // A null condition accepts every bundle; only those GameAssetConfig reports as WWW (to come
+        // from the server) are returned.
         List<IAsset> lists = new List<IAsset>();
         AssetsTemplate[] allTemplate = GetAll();
         if (allTemplate != null)
@@ -28,7 +28,7 @@ public class AssetsTemplateData : TemplateDict<string, AssetsTemplate>
             {
                 if (condition == null || condition(allTemplate[i]))
                 {
-                    if (GameAssetConfig.GetLoadType(allTemplate[i].bundleName, out tempNewVersion) == GameAssetConfig.AssetBundleLoadTypes.Collect)
+                    if (GameAssetConfig.GetLoadType(allTemplate[i].bundleName, out tempNewVersion) == GameAssetConfig.AssetBundleLoadTypes.WWW)
                     {
                         allTemplate[i].NewVersion = tempNewVersion;
                         lists.Add(allTemplate[i]);

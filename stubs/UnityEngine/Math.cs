@@ -102,12 +102,10 @@ namespace UnityEngine
 
     public static class Time
     {
-        static readonly System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
-
         /// <summary>Seconds that the current frame lasts, set by the frame loop.</summary>
         public static float deltaTime { get; internal set; }
 
-        /// <summary>Real seconds since the program started.</summary>
-        public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
+        /// <summary>Seconds since the program started, as the frame loop counts them (a host runs its frames in real time).</summary>
+        public static float realtimeSinceStartup { get { return EngineLoop.time; } }
     }
 }

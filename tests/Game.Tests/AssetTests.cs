@@ -134,9 +134,10 @@ namespace Game.Tests
         {
             List<IAsset> list = ServerUpdate("t_e1", "t_e2");
             var progress = new List<float>();
+            var done = new List<string>();
             TextAsset loaded = null;
 
-            Assert.True(Run(AssetLoader.DownloadAsset(list, null, (s, p) => progress.Add(p))));
+            Assert.True(Run(AssetLoader.DownloadAsset(list, a => done.Add(a.GetName()), (s, p) => progress.Add(p))));
             AssertManifestRenamed();
             // Downloaded bundles load afterwards without the server.
             Directory.Delete(Folder(Where.WWW), true);
@@ -144,7 +145,25 @@ namespace Game.Tests
             Assert.True(Frames(() => loaded != null));
 
             Assert.Equal(new[] { 0f, 0.5f, 1f }, progress);
+            Assert.Equal(new[] { "t_e2", "t_e1" }, done);
             Assert.Equal("a", loaded.text);
+        }
+
+        [Fact]
+        public void TheDownloadListHoldsTheTableBundlesThatTheServerChangedOrAdded()
+        {
+            Manifest(Where.Streaming, "t_m10", "t_ga.unity3d " + Hash1, "t_gb.unity3d " + Hash1);
+            Manifest(Where.WWW, "t_m10", "t_ga.unity3d " + Hash1, "t_gb.unity3d " + Hash2, "t_gc.unity3d " + Hash1);
+            Tables.Load("AssetsTemplate", Tables.Csv("bundleName,level", "t_ga,1", "t_gb,1", "t_gc,1"));
+            Assert.True(Run(AssetLoader.LoadManifest("t_m10", "10", null)));
+
+            List<IAsset> all = AssetsTemplateData.GetDownLoadAsset(null);
+            List<IAsset> notB = AssetsTemplateData.GetDownLoadAsset(a => a.GetName() != "t_gb");
+
+            Assert.Equal(new[] { "t_gb", "t_gc" }, all.Select(a => a.GetName()));
+            // As GetLoadType reports it: t_gc, which the shipped manifest lacks, is not a new version.
+            Assert.Equal(new[] { true, false }, all.Select(a => ((AssetsTemplate)a).NewVersion));
+            Assert.Equal(new[] { "t_gc" }, notB.Select(a => a.GetName()));
         }
 
         [Fact]
@@ -234,6 +253,30 @@ namespace Game.Tests
             AssetLoader.Clear(true);
             Assert.Equal("", loaded());
             Assert.True(assets.All(a => a));
+        }
+
+        [Fact]
+        public void TheCacheKeepsTheLatestBundlesWithinItsLimitAndTimeButAlwaysAResidentOne()
+        {
+            string[] names = Enumerable.Range(0, 70).Select(i => "t_k" + i).ToArray();
+            foreach (string n in names)
+                Bundle(Where.Streaming, n + ".unity3d", n + ".unity", "", n + ".txt", n);
+            ShippedManifest("t_m11", names.Select(n => n + ".unity3d " + Hash1).ToArray());
+            GameAssetConfig.AddResidentAssets("t_k0");
+            AssetLoader.CacheCount = 64;
+            AssetLoader.CacheTime = 3600;
+            // Each bundle is loaded and released in its own one-second frames, so the load times differ.
+            foreach (string n in names)
+            {
+                TextAsset asset = null;
+                AssetLoader.LoadAsset<TextAsset>(n, n, a => asset = a, null, false);
+                Assert.True(EngineLoop.RunUntil(() => asset != null, 30, 1f));
+            }
+            Func<string[]> cached = () => names.Where(Application.CanStreamedLevelBeLoaded).ToArray();
+
+            Assert.Equal(new[] { "t_k0" }.Concat(names.Skip(6)), cached());
+            EngineLoop.Step(3601f);
+            Assert.Equal(new[] { "t_k0" }, cached());
         }
 
         [Fact]
