@@ -327,7 +327,7 @@ namespace HotFix_Project
                         }
                         else
                         {
-                            itemObj = GameObject.Instantiate(RewardObjList1[0], awardItemGrid2.transform);
+                            itemObj = GameObject.Instantiate(RewardObjList1[0], awardItemGrid1.transform);
                             RewardObjList1.Add(itemObj);
                         }
                     }

@@ -1,6 +1,7 @@
 // Script-runtime stand-in: the real runtime interprets the hot-fix assembly; this one loads it
 // into the process and makes each call by reflection.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 
 namespace ILRuntime.CLR.Method
@@ -19,6 +20,7 @@ namespace ILRuntime.Runtime.Enviorment
     public class AppDomain
     {
         private Assembly assembly;
+        private readonly Dictionary<MethodInfo, IMethod> methods = new Dictionary<MethodInfo, IMethod>();
 
         sealed class Method : IMethod
         {
@@ -37,14 +39,20 @@ namespace ILRuntime.Runtime.Enviorment
         {
             assembly = Assembly.Load(bytes);
             foreach (Assembly loaded in System.AppDomain.CurrentDomain.GetAssemblies())
-                if (loaded != assembly && loaded.FullName == assembly.FullName) assembly = loaded;
+                if (loaded != assembly && loaded.FullName == assembly.FullName) { assembly = loaded; break; }
         }
 
-        /// <summary>The method of that name on that type of the loaded assembly (public or not), or null.</summary>
+        /// <summary>
+        /// The method of that name on that type of the loaded assembly (public or not), or null; one
+        /// IMethod object a method, as the runtime hands out.
+        /// </summary>
         public IMethod GetMethod(string type, string method)
         {
             MethodInfo info = FindType(type).GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy);
-            return info == null ? null : new Method(info);
+            if (info == null) return null;
+            IMethod found;
+            if (!methods.TryGetValue(info, out found)) methods.Add(info, found = new Method(info));
+            return found;
         }
 
         /// <summary>Creates an object of a type of the loaded assembly.</summary>

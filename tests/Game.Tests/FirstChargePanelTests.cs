@@ -75,6 +75,8 @@ namespace Game.Tests
             Assert.Equal("L3 128", Shown(claimable));
             Assert.Equal("L2 68", Shown(notReached));
             Assert.True(claimable.gameObject.activeSelf);
+            // The runtime creates its controllers from the hot-fix assembly that the process already holds.
+            Assert.IsType<HotFix_Project.UIFirstChargeController>(notReached.Bind("HotFix_Project.UIFirstChargeController"));
         }
 
         [Fact]
@@ -128,7 +130,8 @@ namespace Game.Tests
             Assert.Equal("Gemx2 Healing Potionx5 Sword of Dawnx1", shownItems());
             // The first two shown rewards are row 1's, with the drop effect.
             Assert.NotNull(view.transform.Find("RewardsLis/Grid1/Item_1001/Item/icon/fx_drop"));
-            Assert.NotNull(view.transform.Find("RewardsLis/Grid2/Item_1002/Item/icon/fx_drop"));
+            Assert.NotNull(view.transform.Find("RewardsLis/Grid1/Item_1002/Item/icon/fx_drop"));
+            Assert.NotNull(view.transform.Find("RewardsLis/Grid2/Item_1003"));
             Assert.Null(view.transform.Find("RewardsLis/Grid2/Item_1003/Item/icon/fx_drop"));
             view.Click(At(view, "Btn_Next"));
             Assert.Equal("Sword of Dawnx1", shownItems());

@@ -106,11 +106,17 @@ namespace Game.Tests
             return log.Split(new[] { "Main.InitILRuntime" }, System.StringSplitOptions.None).Length - 1;
         }
 
+        /// <summary>The same method, looked up again in the runtime.</summary>
+        static IMethod InitAgain()
+        {
+            return GameApp.AppDomain.GetMethod("HotFix_Project.Main", "InitILRuntime");
+        }
+
         [Fact]
         public void BroadcastMethodInvokesEachStoredPairOnceThroughTheRuntime()
         {
             ScriptSingletonManager.Regist(init, null);
-            ScriptSingletonManager.Regist(init, null);
+            ScriptSingletonManager.Regist(InitAgain(), null);
             ScriptSingletonManager.Regist(init, "another target");
             ScriptSingletonManager.Regist(null, null);
 
@@ -125,7 +131,7 @@ namespace Game.Tests
             ScriptSingletonManager.Regist(init, null);
             ScriptSingletonManager.Regist(init, "another target");
 
-            ScriptSingletonManager.Remove(init, null);
+            ScriptSingletonManager.Remove(InitAgain(), null);
             string log = Tables.Console(() => ScriptSingletonManager.BroadcastMethod("InitILRuntime"));
 
             Assert.Equal(1, InitLines(log));
