@@ -395,10 +395,9 @@ namespace quarenia.core
             if (null != op)
             {
                 op.SetMainAssetLoaded(mainAssetLoaded);
-                // When an operation already exists, the coroutine waits on it and then still calls
-                // AddLoadItem, which finds the same operation when it is still loading and
-                // increments its RefCount.
+                // When an operation already exists, the coroutine waits on it and ends there.
                 yield return op;
+                yield break;
             }
 
             Type type = typeof(T);
@@ -460,6 +459,7 @@ namespace quarenia.core
             {
                 op.SetAllAssetLoaded(allAssetLoaded);
                 yield return op;
+                yield break;
             }
 
             string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
@@ -527,6 +527,7 @@ namespace quarenia.core
             {
                 op.SetMainAssetLoaded(onMainAssetLoaded);
                 yield return op;
+                yield break;
             }
 
             op = AddLoadItem(new LoadItem

@@ -61,6 +61,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ARequestForABundleStillLoadingIsAnsweredOnceByThatLoad()
+        {
+            Bundle(Where.Streaming, "t_two.unity3d", "Main.txt", "main");
+            ShippedManifest("t_m9", "t_two.unity3d " + Hash1);
+            var answers = new List<string>();
+
+            AssetLoader.LoadAsset<TextAsset>("Main", "t_two", a => answers.Add("first"));
+            Assert.True(Run(AssetLoader.LoadAssetAsync<TextAsset>("Main", "t_two", a => answers.Add("routine"))));
+            AssetLoader.LoadAsset<TextAsset>("Main", "t_two", a => answers.Add("second"));
+            Assert.True(Run(AssetLoader.LoadAllAssetAsync("t_two", a => answers.Add("all"))));
+
+            Assert.Equal(new[] { "first", "routine", "all", "second" }, answers);
+        }
+
+        [Fact]
         public void AWrongTypeAMissingNameOrAMissingBundleReportFailure()
         {
             Bundle(Where.Streaming, "t_x.unity3d", "Main.txt", "main");
