@@ -129,9 +129,8 @@ namespace quarenia.core {
                 if (loadItem == null) {
                     loadItem = value;
                 } else {
-                    // Merging a second request into a running operation adds its main and
-                    // all-assets callbacks, but the bytes callback replaces the earlier one rather
-                    // than adding to it.
+                    // Merging a second request into a running operation adds its main,
+                    // all-assets and bytes callbacks to the earlier ones.
                     if (loadItem != value && value != null) {
                         if (value.allAssetLoaded != null) {
                             loadItem.allAssetLoaded += value.allAssetLoaded;
@@ -139,7 +138,9 @@ namespace quarenia.core {
                         if (value.mainAssetLoaded != null) {
                             loadItem.mainAssetLoaded += value.mainAssetLoaded;
                         }
-                        loadItem.bytesLoaded = value.bytesLoaded;
+                        if (value.bytesLoaded != null) {
+                            loadItem.bytesLoaded += value.bytesLoaded;
+                        }
                     } else {
                         loadItem = value;
                     }
@@ -751,6 +752,8 @@ namespace quarenia.core {
                     //TimeOut check
                     if (startTime > 0 && step == Step.Downloading && Time.realtimeSinceStartup - startTime > timeOut) {
                         step = Step.LoadOver;
+                        error = loadItem.assetName + " TimeOut";
+                        DisposeWWW();
                         Debug.LogError(loadItem.assetName + " TimeOut " + step);
                     }
 
