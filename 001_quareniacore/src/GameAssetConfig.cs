@@ -72,7 +72,7 @@ namespace quarenia.core
                 return;
             }
 
-            string updateAssetNames;
+            string updateAssetNames = null;
             if (UnityEngine.PlayerPrefs.HasKey(DownAssetsKey))
             {
                 updateAssetNames = UnityEngine.PlayerPrefs.GetString(DownAssetsKey);
@@ -102,6 +102,8 @@ namespace quarenia.core
                 }
                 SetAssetPath(GetAssetName(resName), loadTypes, isNewVersion);
             }
+
+            SetUpdateAssetNames(updateAssetNames);
 
             // The shipped manifest is dropped once the table is built, so calling this method
             // again logs the null error and returns without rebuilding.
