@@ -59,9 +59,9 @@ namespace HotFix_Project
         /// </summary>
         public static void BroadcastSingleton(string methodName, params object[] parameters)
         {
-            // A singleton that registers or removes itself inside the called method changes the
-            // dictionary and breaks this enumeration.
-            foreach (var item in ALLSINGLETON.Values)
+            // Works on a copy because a singleton may register or remove itself inside the called
+            // method.
+            foreach (var item in new List<IScriptSingleton>(ALLSINGLETON.Values))
             {
                 if (item != null)
                 {
@@ -133,8 +133,9 @@ namespace HotFix_Project
             {
                 var ms = ALLMETHOD[methodName];
                 // Each entry goes through the ILRuntime app domain, so the methods are script-side
-                // methods, not ones found by reflection.
-                foreach (var item in ms)
+                // methods, not ones found by reflection. Works on a copy because a called method
+                // may register or remove itself.
+                foreach (var item in new List<KeyValuePair<IMethod, object>>(ms))
                 {
                     GameApp.AppDomain.Invoke(item.Key, item.Value, parameters);
                 };

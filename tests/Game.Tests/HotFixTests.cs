@@ -34,6 +34,11 @@ namespace Game.Tests
             public void Ping(int n) { pings += n * 10; }
         }
 
+        public class Leaving : ScriptSingleton<Leaving>
+        {
+            public void Ping(int n) { OnClear(); }
+        }
+
         public class Panel : BasePanelController<UIController>
         {
             public void Init(UIController view) { OnInit(view); }
@@ -99,6 +104,18 @@ namespace Game.Tests
 
             Assert.Equal(2, pinged.pings);
             Assert.Equal(20, other.pings);
+        }
+
+        [Fact]
+        public void AnObjectThatRemovesItselfInABroadcastLeavesTheOthersCalled()
+        {
+            var pinged = new Pinged();
+            ScriptSingletonManager.Regist(new Leaving());
+            ScriptSingletonManager.Regist(pinged);
+
+            ScriptSingletonManager.BroadcastSingleton("Ping", 1);
+
+            Assert.Equal(1, pinged.pings);
         }
 
         static int InitLines(string log)
