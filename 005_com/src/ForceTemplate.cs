@@ -120,7 +120,6 @@ public class ForceTemplateData : TemplateDict<int, ForceTemplate>
         forceDic.Add(EGOODS_ADDON_PRO.EGAP_WUIFANSHANG_ADD, goodforce.Antiinjury_Physics);
         forceDic.Add(EGOODS_ADDON_PRO.EGAP_MOFAFANSHANG_ADD, goodforce.Antiinjury_Magic);
 
-        // Here TOUGHNESS takes q_restr_crit, while EGAP_TEN_VALUE_ADD above takes q_toughness.
         forceDic.Add(EGOODS_ADDON_PRO.MAX_HP, goodforce.q_hp);
         forceDic.Add(EGOODS_ADDON_PRO.ATTACK, goodforce.q_attack_max);
         forceDic.Add(EGOODS_ADDON_PRO.MAGIC_ATTACK, goodforce.q_magic_attack_max);
@@ -129,7 +128,7 @@ public class ForceTemplateData : TemplateDict<int, ForceTemplate>
         forceDic.Add(EGOODS_ADDON_PRO.HIT, goodforce.q_hit_point);
         forceDic.Add(EGOODS_ADDON_PRO.DODGE, goodforce.q_fiee_point);
         forceDic.Add(EGOODS_ADDON_PRO.CRIT, goodforce.q_crit);
-        forceDic.Add(EGOODS_ADDON_PRO.TOUGHNESS, goodforce.q_restr_crit);
+        forceDic.Add(EGOODS_ADDON_PRO.TOUGHNESS, goodforce.q_toughness);
         forceDic.Add(EGOODS_ADDON_PRO.STR_CRIT, goodforce.q_str_crit);
         forceDic.Add(EGOODS_ADDON_PRO.RE_STR_CRIT, goodforce.q_restr_crit);
 

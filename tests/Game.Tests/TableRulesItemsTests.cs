@@ -99,9 +99,9 @@ namespace Game.Tests
         public void AttackValuesWeighStrengthenAddonsByTheForceTableAndTheClass()
         {
             Tables.Load(
-                "ForceTemplate", Tables.Csv("q_Occupation,q_attack_max,q_magic_attack_max,q_hp", "1,2,4,0.5"),
+                "ForceTemplate", Tables.Csv("q_Occupation,q_attack_max,q_magic_attack_max,q_hp,q_toughness,q_restr_crit", "1,2,4,0.5,3,7"),
                 "GoodsTemplate", Tables.Csv(GoodsHeader, "1101,Blade,0,3,0,0,\"10401_0_5,10402_0_3,10400_0_10,10400_0_1\",0,,0"),
-                "GoodsUpTemplate", Tables.Csv("q_id,q_postionid,q_uplevel,q_property", "1,4,2,10400_0_3", "2,4,3,"));
+                "GoodsUpTemplate", Tables.Csv("q_id,q_postionid,q_uplevel,q_property", "1,4,2,10400_0_3", "2,4,3,", "3,4,4,10408_0_2"));
 
             GoodsTemplate blade = GoodsTemplateData.GetTemplate(1101);
             // A repeated type keeps the later entry, and the sum is cut to an integer.
@@ -113,6 +113,8 @@ namespace Game.Tests
             GoodsUpTemplate up = GoodsUpTemplateData.GetGoodsUpTemplate(4, 2);
             Assert.Equal(2, up.GetAttackValue((int)EOccupationType.EOT_SWORD));
             Assert.Empty(GoodsUpTemplateData.GetGoodsUpTemplate(4, 3).additionIndex);
+            // Toughness is weighed by the toughness column.
+            Assert.Equal(2 * 3, GoodsUpTemplateData.GetGoodsUpTemplate(4, 4).GetAttackValue((int)EOccupationType.EOT_SWORD));
         }
 
         [Fact]
