@@ -30,7 +30,7 @@ public class HuoBiTemplate : ITemplate<int>
             currencyList.Clear();
             if (q_huobi != null)
             {
-                string[] ss = q_huobi.Split(';');
+                string[] ss = q_huobi.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 0, max = ss.Length; i < max; i++)
                 {
                     currencyList.Add(int.Parse(ss[i]));

@@ -169,7 +169,7 @@ namespace Game.Tests
             Tables.Load(
                 "PacketGridsTemplate", Tables.Csv("q_id,q_type,q_needGem", "1,0,10", "2,0,20", "3,1,5", "4,0,30", "5,2,99", "6,1,6"),
                 "CommonGotoTemplate", Tables.Csv("q_id,q_goods_id,q_way_id", "1,1001,8", "2,1002,9", "3,1001,7"),
-                "HuoBiTemplate", Tables.Csv("q_id,q_jiemian,q_zileixing,q_huobi", "1,3,0,1;2", "2,3,1,5"),
+                "HuoBiTemplate", Tables.Csv("q_id,q_jiemian,q_zileixing,q_huobi", "1,3,0,1;2", "2,3,1,5", "3,4,0,7;", "4,5,0,"),
                 "ExperiencedanTemplate", Tables.Csv("q_id,q_level,q_type,q_exp", "1,10,1,100", "2,10,2,250"),
                 "AttributeNameTemplate", Tables.Csv("id,q_name,q_percent", "2003,0,100"));
 
@@ -179,6 +179,8 @@ namespace Game.Tests
             Assert.Null(CommonGotoTemplateData.GetCommonGotos(1003));
             Assert.Equal(new[] { 1, 2 }, HuoBiTemplateData.GetDataByType(3).currencyList);
             Assert.Equal(2, HuoBiTemplateData.GetDataByType(3, 1).q_id);
+            Assert.Equal(new[] { 7 }, HuoBiTemplateData.GetDataByType(4).currencyList);
+            Assert.Empty(HuoBiTemplateData.GetDataByType(5).currencyList);
             Assert.Equal(250, ExperiencedanTemplateData.GetExp(10, 2));
             Assert.Equal(0, ExperiencedanTemplateData.GetExp(11, 2));
             Assert.Equal(new[] { 100, 1 }, new[] { AttributeNameTemplateData.GetAttributePercent(2003), AttributeNameTemplateData.GetAttributePercent(1) });
