@@ -51,8 +51,8 @@ namespace quarenia.core
         BaseNet net = new BaseNet();
 
         /// <summary>
-        /// Both dictionaries are read by the decoder thread without locking. Only message IDs
-        /// present in TypeDic get decoded; all others are dropped.
+        /// The decoder thread reads TypeDic under its lock. Only message IDs present in TypeDic
+        /// get decoded; all others are dropped.
         /// </summary>
         Dictionary<int, MessageHandler> MessageDic = new Dictionary<int, MessageHandler>();
 
@@ -195,6 +195,15 @@ namespace quarenia.core
         Thread decoderThread;
         void Start()
         {
+            StartDecoder();
+        }
+
+        void StartDecoder()
+        {
+            if (decoderThread != null && decoderThread.IsAlive)
+            {
+                return;
+            }
             decoderThread = new Thread(DecoderHandler);
             decoderThread.IsBackground = true;
             decoderThread.Start();
@@ -232,7 +241,13 @@ namespace quarenia.core
 
                                 Type type;
 
-                                if (TypeDic.TryGetValue(msg.msgID, out type))
+                                bool found;
+                                lock (TypeDic)
+                                {
+                                    found = TypeDic.TryGetValue(msg.msgID, out type);
+                                }
+
+                                if (found)
                                 {
                                     if (decoder != null)
                                     {
@@ -331,9 +346,12 @@ namespace quarenia.core
 
             messageHandler.AddAction(action);
 
-            if (!TypeDic.ContainsKey(messageHandler.msgID))
+            lock (TypeDic)
             {
-                TypeDic.Add(msgID, messageHandler.type);
+                if (!TypeDic.ContainsKey(messageHandler.msgID))
+                {
+                    TypeDic.Add(msgID, messageHandler.type);
+                }
             }
         }
 
@@ -352,9 +370,12 @@ namespace quarenia.core
             // request.
             messageHandler.AddAction(action, true);
 
-            if (!TypeDic.ContainsKey(messageHandler.msgID))
+            lock (TypeDic)
             {
-                TypeDic.Add(msgID, messageHandler.type);
+                if (!TypeDic.ContainsKey(messageHandler.msgID))
+                {
+                    TypeDic.Add(msgID, messageHandler.type);
+                }
             }
             return net.Send(bytes);
         }
@@ -371,6 +392,7 @@ namespace quarenia.core
                 return;
             }
             GetNet().Connect(Ip, Port);
+            StartDecoder();
         }
 
         void _RemoveOn(int msgID, Action<object> action)
@@ -476,8 +498,10 @@ namespace quarenia.core
             Clear();
             ClearMsg();
             // The decoder thread is aborted, and net is set to null afterwards. Connect recreates
-            // net through GetNet, but the decoder thread is not restarted.
-            decoderThread.Abort();
+            // net through GetNet and starts a new decoder thread.
+            if (decoderThread != null)
+                decoderThread.Abort();
+            decoderThread = null;
             if (net != null)
                 net.Close();
             net = null;
@@ -488,7 +512,10 @@ namespace quarenia.core
         public void ClearMsg()
         {
             MessageDic.Clear();
-            TypeDic.Clear();
+            lock (TypeDic)
+            {
+                TypeDic.Clear();
+            }
             if (net != null)
             {
                 net.Clear();

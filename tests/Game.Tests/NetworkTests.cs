@@ -207,6 +207,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AConnectAfterCloseReceivesMessagesAgain()
+        {
+            Connect(server);
+            NetManager.Close();
+            Assert.True(Frames(() => server.ClientCount == 0));
+            Connect(server);
+            object got = null;
+            NetManager.On<ResBillingActivityMessage>(Res, m => got = m);
+            NetManager.SendMsg(Request);
+            Assert.True(Frames(() => got != null));
+        }
+
+        [Fact]
         public void AClearedReceiveBufferIsEmpty()
         {
             // BaseNet clears its buffer for each connection; a cleared buffer read as full would
