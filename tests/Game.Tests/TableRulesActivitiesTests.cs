@@ -6,7 +6,7 @@ namespace Game.Tests
     public class TableRulesActivitiesTests
     {
         [Fact]
-        public void ActivityTablesGiveTheIssueExamples()
+        public void ActivityTablesAnswerTheirLookups()
         {
             Tables.Load(
                 "HappybusinessTemplate", Tables.Csv("q_ID,q_type,q_levelmin,q_levelmax", "1,2,30,39", "2,2,40,49"),

@@ -8,7 +8,7 @@ namespace Game.Tests
     public class TableRulesMapsTests
     {
         [Fact]
-        public void MapTablesGiveTheIssueExamples()
+        public void MapTablesAnswerTheirLookups()
         {
             Tables.Load(
                 "TransmitTemplate", Tables.Csv("mapID,linkMaps", "100,\"105,3,0;106,4,2\""),

@@ -6,7 +6,7 @@ namespace Game.Tests
     public class TableRulesQuestsTests
     {
         [Fact]
-        public void QuestTablesGiveTheIssueExamples()
+        public void QuestTablesAnswerTheirLookups()
         {
             Tables.Load(
                 "TaskTemplate", Tables.Csv("q_id,q_conditions", "1,\"18,0,45\""),

@@ -8,7 +8,7 @@ namespace Game.Tests
     public class TableRulesUiTests
     {
         [Fact]
-        public void UiTablesGiveTheIssueExamples()
+        public void UiTablesAnswerTheirLookups()
         {
             Tables.Load(
                 "ColorTemplate", Tables.Csv("id,R,G,B,A,HexColor", "5,255,128,0,255,FF8000FF"),
