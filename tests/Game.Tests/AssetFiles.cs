@@ -27,7 +27,7 @@ namespace Game.Tests
             AssetLoader.ClearDownloadedAssets();
             AssetLoader.FullPackage = false;
             // The server path is kept from its first read, which the start may have made first.
-            typeof(GameAssetConfig).GetField("_WWWPersistenPath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            typeof(GameAssetConfig).GetField("_AssetWWWPath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
             AssetLoader.Init(ServerRoot);
             foreach (string folder in new[] { Folder(GameAssetConfig.AssetBundleLoadTypes.WWW), Folder(GameAssetConfig.AssetBundleLoadTypes.Persistent), Path.Combine(Program, "Cache") })
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);

@@ -112,7 +112,7 @@ namespace quarenia.core
 
             GameAsset.wwwTimeOut = timeOut;
 
-            float progress = assetsData.Count;
+            float totalCount = assetsData.Count;
             while (assetsData.Count > 0)
             {
                 if (assetsData.Count % 100 == 0)
@@ -122,12 +122,12 @@ namespace quarenia.core
                 }
 
                 if (totalProgress != null)
-                    totalProgress(0, (progress - assetsData.Count) / progress);
+                    totalProgress(0, (totalCount - assetsData.Count) / totalCount);
 
                 var ia = assetsData[assetsData.Count - 1];
                 assetsData.RemoveAt(assetsData.Count - 1);
 
-                yield return GameAsset.IDownLoadAsset(ia.GetName(), GameAssetConfig.GetBundleName(ia.GetName()),
+                yield return GameAsset.DownLoadAssetAsync(ia.GetName(), GameAssetConfig.GetBundleName(ia.GetName()),
                     delegate(Object obj) { if (onDownOver != null) onDownOver(ia); }, curProgress);
             }
 
@@ -157,19 +157,19 @@ namespace quarenia.core
 
             GameAsset.wwwTimeOut = timeOut;
 
-            var progress = assetsData.Count;
-            var m = 0f;
-            var n = 0;
+            var totalCount = assetsData.Count;
+            var fraction = 0f;
+            var loadingCount = 0;
             while (assetsData.Count > 0)
             {
-                n = GameAsset.GetLoadingAssetOperationCount(GameAssetConfig.AssetBundleLoadTypes.DownLoad);
+                loadingCount = GameAsset.GetLoadingAssetOperationCount(GameAssetConfig.AssetBundleLoadTypes.DownLoad);
                 if (totalProgress != null)
                 {
-                    m = Mathf.Clamp01(1f * (progress - assetsData.Count - n) / progress);
-                    totalProgress(0, m);
+                    fraction = Mathf.Clamp01(1f * (totalCount - assetsData.Count - loadingCount) / totalCount);
+                    totalProgress(0, fraction);
                 }
 
-                if (n >= queueCount)
+                if (loadingCount >= queueCount)
                 {
                     yield return null;
                     continue;
@@ -190,18 +190,18 @@ namespace quarenia.core
                 yield return null;
             }
 
-            n = GameAsset.GetLoadingAssetOperationCount(GameAssetConfig.AssetBundleLoadTypes.DownLoad);
-            while (n > 0)
+            loadingCount = GameAsset.GetLoadingAssetOperationCount(GameAssetConfig.AssetBundleLoadTypes.DownLoad);
+            while (loadingCount > 0)
             {
                 yield return null;
 
                 if (totalProgress != null)
                 {
-                    m = Mathf.Clamp01(1f * (progress - assetsData.Count - n) / progress);
-                    totalProgress(0, m);
+                    fraction = Mathf.Clamp01(1f * (totalCount - assetsData.Count - loadingCount) / totalCount);
+                    totalProgress(0, fraction);
                 }
 
-                n = GameAsset.GetLoadingAssetOperationCount(GameAssetConfig.AssetBundleLoadTypes.DownLoad);
+                loadingCount = GameAsset.GetLoadingAssetOperationCount(GameAssetConfig.AssetBundleLoadTypes.DownLoad);
             }
 
             if (totalProgress != null)
@@ -319,8 +319,7 @@ namespace quarenia.core
         {
             if (Application.CanStreamedLevelBeLoaded(mapName))
             {
-                var o = SceneManager.LoadSceneAsync(mapName, loadSceneMode);
-                yield return o;
+                yield return SceneManager.LoadSceneAsync(mapName, loadSceneMode);
                 
                 if (loadProgress != null)
                     loadProgress(1, 1f);
@@ -364,24 +363,24 @@ namespace quarenia.core
                 pool = PoolManager.Instance.CreatePool(assetName, null);
                 pool.IsLoading = true;
 
-                T go = null;
+                T loaded = null;
                 int maxFrame = 60 * 99;
-                yield return AssetLoader.LoadAssetAsync<T>(assetName, delegate(T g)
+                yield return AssetLoader.LoadAssetAsync<T>(assetName, delegate(T asset)
                 {
                     maxFrame = 0;
-                    go = g;
+                    loaded = asset;
                 }, null);
 
-                while (maxFrame-- > 0 && !go)
+                while (maxFrame-- > 0 && !loaded)
                     yield return null;
 
-                if (!go)
+                if (!loaded)
                 {
                     if (Debug.unityLogger.logEnabled)
                         Debug.LogErrorFormat("CreatePool {0} error: can't LoadAssetAsync", assetName);
                 }
 
-                pool.Init(pool.PoolName, go, true);
+                pool.Init(pool.PoolName, loaded, true);
                 yield return pool;
             }
         }
@@ -481,10 +480,10 @@ namespace quarenia.core
                 }, GameAssetConfig.AssetBundleLoadTypes.WWW);
             };
 
-            GameAsset.LoadDll(bundleName + "." + version, delegate(byte[] persisten)
+            GameAsset.LoadDll(bundleName + "." + version, delegate(byte[] persistentBytes)
             {
-                if (persisten != null)
-                    onLoaded(persisten);
+                if (persistentBytes != null)
+                    onLoaded(persistentBytes);
                 else
                     downLoadWWW();
             }, GameAssetConfig.AssetBundleLoadTypes.Persistent);
@@ -503,19 +502,19 @@ namespace quarenia.core
             GameAsset.assetBundleManifest = null;
             if (!FullPackage)
             {
-                yield return GameAsset.LoadManifest(bundleName + "." + manifestVesion, delegate(Object persisten)
+                yield return GameAsset.LoadManifest(bundleName + "." + manifestVesion, delegate(Object persistentAsset)
                 {
-                    if (persisten != null)
+                    if (persistentAsset != null)
                     {
-                        if (persisten is AssetBundleManifest)
+                        if (persistentAsset is AssetBundleManifest)
                         {
-                            GameAsset.assetBundleManifest = persisten as AssetBundleManifest;
+                            GameAsset.assetBundleManifest = persistentAsset as AssetBundleManifest;
                         }
                         else
                         {
                             if (Debug.unityLogger.logEnabled)
                                 Debug.LogErrorFormat("Can't LoadAsset bundleName [{0}], load asset [{1}] type [{2}] is different with AssetBundleManifest",
-                                    bundleName, persisten.name, persisten.GetType().Name);
+                                    bundleName, persistentAsset.name, persistentAsset.GetType().Name);
                         }
                     }
                 }, null, GameAssetConfig.AssetBundleLoadTypes.Persistent);

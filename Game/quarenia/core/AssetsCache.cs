@@ -17,8 +17,7 @@ namespace quarenia.core
 
         public static void SaveAssetbundleSync(string assetName, byte[] abData)
         {
-            string filename = GameAssetConfig.GetFilePath(assetName, GameAssetConfig.AssetBundleLoadTypes.Persistent);
-            __writeFile(filename, abData);
+            WriteFile(GameAssetConfig.GetFilePath(assetName, GameAssetConfig.AssetBundleLoadTypes.Persistent), abData);
         }
 
         public void StartSaveAssetbundle(string assetName, byte[] assetbundle)
@@ -53,13 +52,13 @@ namespace quarenia.core
         {
             yield return null;
 
-            __writeFile(data.filename, data.bytes);
+            WriteFile(data.filename, data.bytes);
 
             WorkState = AssetState.STOP;
             StartCoroutine(StartWorking());
         }
 
-        static void __writeFile(string _filename, byte[] _bytes)
+        static void WriteFile(string _filename, byte[] _bytes)
         {
             try
             {

@@ -355,7 +355,7 @@ namespace quarenia.core
 
             // Big-endian: buff[0] is the most significant byte. For example, 00 00 01 02 gives
             // 258.
-            return (int)(((buff[3] & 0xff) | ((buff[2] & 0xff) << 8) | ((buff[1] & 0xff) << 16) | ((buff[0] & 0xff) << 24)));
+            return ((buff[3] & 0xff) | ((buff[2] & 0xff) << 8) | ((buff[1] & 0xff) << 16) | ((buff[0] & 0xff) << 24));
         }
         /// <summary>
         ///  写入一个buf到缓存里

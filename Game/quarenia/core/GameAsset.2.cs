@@ -400,7 +400,6 @@ namespace quarenia.core
                 yield break;
             }
 
-            Type type = typeof(T);
             string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
             op = AddLoadItem(new LoadItem
             {
@@ -411,7 +410,7 @@ namespace quarenia.core
                 unloadAsset = unloadAsset,
                 mainAssetLoaded = mainAssetLoaded,
                 loadProgress = loadProgress,
-                type = type
+                type = typeof(T)
             });
 
             yield return op;
@@ -423,7 +422,7 @@ namespace quarenia.core
             // from the old cache entry.
             DestroyBundleByAssetName("AssetBundleManifest");
 
-            AssetOperation op = AddLoadItem(new LoadItem
+            yield return AddLoadItem(new LoadItem
             {
                 assetName = "AssetBundleManifest",
                 bundleName = _bundleName,
@@ -433,8 +432,6 @@ namespace quarenia.core
                 mainAssetLoaded = mainAssetLoaded,
                 bytesLoaded = bytesLoaded
             });
-
-            yield return op;
         }
 
         internal static void LoadDll(string _bundleName, OnBytesLoaded bytesLoaded, GameAssetConfig.AssetBundleLoadTypes loadType = GameAssetConfig.AssetBundleLoadTypes.WWW)
@@ -491,7 +488,6 @@ namespace quarenia.core
                 return;
             }
 
-            Type type = typeof(T);
             string assetName = GameAssetConfig.GetAssetName(_assetName).Trim(); AddLoadItem(new LoadItem
             {
                 assetName = assetName,
@@ -501,11 +497,11 @@ namespace quarenia.core
                 unloadAsset = unloadAsset,
                 mainAssetLoaded = mainAssetLoaded,
                 loadProgress = loadProgress,
-                type = type
+                type = typeof(T)
             });
         }
 
-        internal static IEnumerator IDownLoadAsset(string _assetName, string _bundleName,
+        internal static IEnumerator DownLoadAssetAsync(string _assetName, string _bundleName,
             OnMainAssetLoaded onMainAssetLoaded, OnLoadProgress curProgress = null)
         {
             string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
@@ -775,10 +771,10 @@ namespace quarenia.core
                 li.loadType = parent.loadType;
             }
 
-            AssetOperation tmp = CreateAssetOperation(li);
-            tmp.isDependencie = true;
-            tmp.RefCount++;
-            AddLoadingAssetOperation(tmp);
+            AssetOperation dependencyOperation = CreateAssetOperation(li);
+            dependencyOperation.isDependencie = true;
+            dependencyOperation.RefCount++;
+            AddLoadingAssetOperation(dependencyOperation);
             
             if (assetBundleManifest != null)
             {

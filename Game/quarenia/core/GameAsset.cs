@@ -61,7 +61,7 @@ namespace quarenia.core {
             }
         }
 
-        public virtual void SetAllAssetLoaded(OnBytesLoaded bytesLoaded) {
+        public virtual void SetBytesLoaded(OnBytesLoaded bytesLoaded) {
             if (LoadItem != null && bytesLoaded != null) {
                 if (LoadItem.bytesLoaded == null) {
                     LoadItem.bytesLoaded = bytesLoaded;
@@ -79,8 +79,8 @@ namespace quarenia.core {
             // Update reports true once the step is Over or Dispose, and from then on each call
             // runs OnAssetLoaded. Callbacks are cleared after the first run, so later calls only
             // repeat the LoadTime and unload work.
-            bool v = IsDone;
-            if (v) {
+            bool isDone = IsDone;
+            if (isDone) {
                 try {
                     OnAssetLoaded();
                 } catch (Exception e) {
@@ -89,7 +89,7 @@ namespace quarenia.core {
                     }
                 }
             }
-            return v;
+            return isDone;
         }
 
         protected void InvokeProgress(int step, float progress) {

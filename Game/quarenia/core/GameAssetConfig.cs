@@ -86,18 +86,18 @@ namespace quarenia.core
                 loadTypes = AssetBundleLoadTypes.Streaming;
                 isNewVersion = false;
                 string resName = assetBundleNames[i];
-                var curretHash = GameAsset.streamAssetBundleManifest.GetAssetBundleHash(resName);
+                var shippedHash = GameAsset.streamAssetBundleManifest.GetAssetBundleHash(resName);
                 if (GameAsset.assetBundleManifest != null)
                 {
-                    UnityEngine.Hash128 ret = GameAsset.assetBundleManifest.GetAssetBundleHash(resName);
+                    UnityEngine.Hash128 downloadedHash = GameAsset.assetBundleManifest.GetAssetBundleHash(resName);
                     // A bundle falls back to the server copy when the shipped fingerprint is
                     // missing, or when both fingerprints exist and differ. A downloaded manifest
                     // that lacks the bundle leaves it on the shipped copy.
-                    if (!curretHash.isValid || (ret.isValid && !curretHash.Equals(ret)))
+                    if (!shippedHash.isValid || (downloadedHash.isValid && !shippedHash.Equals(downloadedHash)))
                     {
                         loadTypes = AssetBundleLoadTypes.WWW;
                         // Only a bundle the downloaded manifest also lists counts as a new version.
-                        isNewVersion = ret.isValid;
+                        isNewVersion = downloadedHash.isValid;
                     }
                 }
                 SetAssetPath(GetAssetName(resName), loadTypes, isNewVersion);
@@ -383,18 +383,18 @@ namespace quarenia.core
                 return _AssetPersistenPath;
             }
         }
-        static string _WWWPersistenPath = null;
+        static string _AssetWWWPath = null;
         public static string AssetWWWPath
         {
             get
             {
-                if (_WWWPersistenPath == null)
+                if (_AssetWWWPath == null)
                 {
                     // Cached on first read. If Init runs after this is read, its new WWWUrlRoot is
                     // ignored.
-                    _WWWPersistenPath = WWWUrlRoot + "/" + GameAssetConfig.PlatName;
+                    _AssetWWWPath = WWWUrlRoot + "/" + GameAssetConfig.PlatName;
                 }
-                return _WWWPersistenPath;
+                return _AssetWWWPath;
             }
         }
 
@@ -474,8 +474,7 @@ namespace quarenia.core
 
         internal static string GetFilePath(string fileName, AssetBundleLoadTypes type)
         {
-            var fullpath = GetPath(fileName, type);
-            return fullpath.Replace("file://", "");
+            return GetPath(fileName, type).Replace("file://", "");
         }
         public static string GetPath(string fileName, AssetBundleLoadTypes type)
         {

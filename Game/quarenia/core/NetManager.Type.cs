@@ -103,8 +103,7 @@ namespace quarenia.core
                     }
                 }
 
-                ActionType actionType = new ActionType(action, notify);
-                callbackList.Add(actionType);
+                callbackList.Add(new ActionType(action, notify));
             }
         }
 
@@ -119,11 +118,11 @@ namespace quarenia.core
                 {
                     try
                     {
-                        var cnode = callbackList[i];
-                        if (cnode != null && cnode.action != null)
+                        var entry = callbackList[i];
+                        if (entry != null && entry.action != null)
                         {
-                            cnode.action(msg.pb);
-                            if (cnode.notify)
+                            entry.action(msg.pb);
+                            if (entry.notify)
                             {
                                 // One-shot callbacks are removed only after they run without
                                 // throwing.
