@@ -115,7 +115,7 @@ namespace Game.Tests
 
             holder.SaveCSV(dir);
             var saved = new CSVReader(dir + "LanguageTemplate.csv");
-            new object[] { new LanguageTemplate { q_id = 5 } }.SaveCVS<LanguageTemplate>(dir + "copy_");
+            new object[] { new LanguageTemplate { q_id = 5 } }.SaveCSV<LanguageTemplate>(dir + "copy_");
             var copy = new CSVReader(dir + "copy_LanguageTemplate.csv");
 
             Assert.Equal(new[] { "q_id", "q_text" }, saved[0]);

@@ -165,12 +165,12 @@ namespace pelnovia.core
 									sValueSplit = new string[] { sValue };
 
 								Type objValType = tFieldType.GetElementType ();
-								MethodInfo miCovent;
+								MethodInfo parseMethod;
 
 									// Elements other than string need a two-parameter TryParse.
-									miCovent = ParseableField.GetParseMethod (objValType);
+									parseMethod = ParseableField.GetParseMethod (objValType);
 
-									if (miCovent == null && objValType != typeof(string)) {
+									if (parseMethod == null && objValType != typeof(string)) {
 										Error = string.Format ("parseMethod == null Can not convert csv{0} cell({1},{2}) to Type ArrayOf{3} , field {4}, string column {5}",
 											cls.Name, iRow, kv.Key, tFieldType.Name,pf.fieldInfo.Name
 											, reader.resourceData);
@@ -184,15 +184,15 @@ namespace pelnovia.core
 								for (int i = 0; i < sValueSplit.Length; i++) {
 									if ( objValType != typeof(string) )
 									{
-										object obj2 = ParseableField.Parse (miCovent , sValueSplit[ i ] );
-										if ( obj2 == null )
+										object element = ParseableField.Parse (parseMethod , sValueSplit[ i ] );
+										if ( element == null )
 										{
 											Error = string.Format ("obj4 == null Can not convert csv{0} cell({1},{2},{3}) to Type {4} , field {4}, string column {5}",
 												cls.Name, iRow,i, kv.Key,tFieldType.Name,  pf.fieldInfo.Name
 												, reader.resourceData );
 											throw new Exception( Error );
 										}
-										objVal.SetValue( obj2, i);
+										objVal.SetValue( element, i);
 									}
 									else 
 										objVal.SetValue( sValueSplit[ i ], i);

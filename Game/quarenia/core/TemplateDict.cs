@@ -66,18 +66,16 @@ namespace quarenia.core {
 				CSVWriter writer = new CSVWriter(path);
 				for (int i = 0, len = fields.Length; i < len; i++)
 				{
-					FieldInfo field = fields[i];
 					// Header sits in row 1 and records start in row 2; both rows and columns are
 					// 1-based.
-					writer[1, i + 1] = field.Name;
+					writer[1, i + 1] = fields[i].Name;
 				}
 				for (int i = 0, len = data.Length; i < len; i++)
 				{
 					object obj = data[i];
 					for (int j = 0; j < fields.Length; j++)
 					{
-						FieldInfo fi = fields[j];
-						object value = fi.GetValue(obj);
+						object value = fields[j].GetValue(obj);
 						if (value != null)
 						{
 							// Null fields are written as empty cells; other values use ToString.
@@ -325,13 +323,13 @@ namespace quarenia.core {
 
 	}
 
-    public static class CVSExtension
+    public static class CSVExtension
     {
         /// <summary>
         /// Same layout as SaveCSV, but only fields declared on T itself are written, and objects
         /// must be T instances.
         /// </summary>
-        public static void SaveCVS<T>(this object[] objects, string path)
+        public static void SaveCSV<T>(this object[] objects, string path)
         {
             try
             {
@@ -342,16 +340,14 @@ namespace quarenia.core {
                 CSVWriter writer = new CSVWriter(path);
                 for (int i = 0, len = fields.Length; i < len; i++)
                 {
-                    FieldInfo field = fields[i];
-                    writer[1, i + 1] = field.Name;
+                    writer[1, i + 1] = fields[i].Name;
                 }
                 for (int i = 0, len = objects.Length; i < len; i++)
                 {
                     object obj = objects[i];
                     for (int j = 0; j < fields.Length; j++)
                     {
-                        FieldInfo fi = fields[j];
-                        object value = fi.GetValue(obj);
+                        object value = fields[j].GetValue(obj);
                         if (value != null)
                         {
                             writer[i + 2, j + 1] = value.ToString();

@@ -58,9 +58,7 @@ namespace quarenia.core
 
                     // The holder type is the row type name plus "Data", e.g. rows of Item go into
                     // ItemData.
-                    string startupType = filename + "Data";
-
-                    Type type = asm.GetType(startupType);
+                    Type type = asm.GetType(filename + "Data");
                     //初始化模板数据生成的类
 
                     if (type != null && type.BaseType != null)
