@@ -12,10 +12,9 @@ public partial class SM_UVScroller : MonoBehaviour
 
     public virtual void Start()
     {
-        Renderer r = this.GetComponent<Renderer>();
         // Renderer.materials returns per-object copies, so scrolling here leaves other objects
         // sharing the material untouched.
-        material = r.materials[targetMaterialSlot];
+        material = GetComponent<Renderer>().materials[targetMaterialSlot];
     }
 
     public virtual void Update()

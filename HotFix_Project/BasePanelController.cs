@@ -34,12 +34,12 @@ namespace HotFix_Project
         /// <summary>
         /// Subclasses return false from these hooks; what the result means depends on the caller.
         /// </summary>
-        protected virtual bool OnUIEventName(string name, EUIEvent envent)
+        protected virtual bool OnUIEventName(string name, EUIEvent uiEvent)
         {
             return true;
         }
 
-        protected virtual bool OnUIEventObj(GameObject gameObject, EUIEvent envent)
+        protected virtual bool OnUIEventObj(GameObject gameObject, EUIEvent uiEvent)
         {
             return true;
         }

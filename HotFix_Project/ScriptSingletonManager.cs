@@ -20,33 +20,33 @@ namespace HotFix_Project
         private static readonly Dictionary<string, List<KeyValuePair<IMethod, object>>> ALLMETHOD = new Dictionary<string, List<KeyValuePair<IMethod, object>>>();
 
 
-        public static void Regist(IScriptSingleton IScriptSingleton)
+        public static void Regist(IScriptSingleton singleton)
         {
             // Only the short type name is used, so two types with the same name in different
             // namespaces replace each other.
-            string name = IScriptSingleton.GetType().Name;
+            string name = singleton.GetType().Name;
             if (ALLSINGLETON.ContainsKey(name))
             {
                 IScriptSingleton old = ALLSINGLETON[name];
                 // Registering a new object under a taken name calls OnClear on the old one first;
                 // re-registering the same object does nothing to it.
-                if (old != IScriptSingleton)
+                if (old != singleton)
                 {
                     // OnClear usually calls Remove, which drops this name; the assignment below
                     // puts the new object back.
                     old.OnClear();
                 }
-                ALLSINGLETON[name] = IScriptSingleton;
+                ALLSINGLETON[name] = singleton;
             }
             else
             {
-                ALLSINGLETON.Add(name, IScriptSingleton);
+                ALLSINGLETON.Add(name, singleton);
             }
         }
 
-        public static void Remove(IScriptSingleton IScriptSingleton)
+        public static void Remove(IScriptSingleton singleton)
         {
-            string name = IScriptSingleton.GetType().Name;
+            string name = singleton.GetType().Name;
             if (ALLSINGLETON.ContainsKey(name))
             {
                 ALLSINGLETON.Remove(name);
@@ -65,10 +65,10 @@ namespace HotFix_Project
             {
                 if (item != null)
                 {
-                    var ms = item.GetType().GetMethod(methodName);
-                    if (ms != null)
+                    var method = item.GetType().GetMethod(methodName);
+                    if (method != null)
                     {
-                        ms.Invoke(item, parameters);
+                        method.Invoke(item, parameters);
                     }
                 };
             };
@@ -85,16 +85,16 @@ namespace HotFix_Project
             if (ALLMETHOD.ContainsKey(mi.Name))
             {
                 ms = ALLMETHOD[mi.Name];
-                var find = false;
+                var found = false;
                 foreach (var item in ms)
                 {
                     if (item.Key == mi && item.Value == instance)
                     {
-                        find = true;
+                        found = true;
                         break;
                     }
                 }
-                if (!find)
+                if (!found)
                 {
                     ms.Add(new KeyValuePair<IMethod, object>(mi, instance));
                 }
@@ -147,8 +147,7 @@ namespace HotFix_Project
         {
             // Works on a copy because OnClear normally removes the entry from the dictionary being
             // walked.
-            var list = new List<IScriptSingleton>(ALLSINGLETON.Values);
-            foreach (var item in list)
+            foreach (var item in new List<IScriptSingleton>(ALLSINGLETON.Values))
             {
                 if (item != null)
                 {

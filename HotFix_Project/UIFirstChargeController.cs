@@ -54,14 +54,12 @@ namespace HotFix_Project
             objSelected128 = view.transform.Find("PriceBtn128/Selected").gameObject;
             // Includes inactive children so hidden reward slots are pooled too; SetAwardList needs
             // at least one slot in each grid to clone from.
-            var itemlist1 = awardItemGrid1.transform.GetComponentsInChildren<UICommonItem>(true);
-            foreach (var item in itemlist1)
+            foreach (var item in awardItemGrid1.transform.GetComponentsInChildren<UICommonItem>(true))
             {
                 RewardObjList1.Add(item.gameObject);
             }
 
-            var itemlist2 = awardItemGrid2.transform.GetComponentsInChildren<UICommonItem>(true);
-            foreach (var item in itemlist2)
+            foreach (var item in awardItemGrid2.transform.GetComponentsInChildren<UICommonItem>(true))
             {
                 RewardObjList2.Add(item.gameObject);
             }
@@ -76,9 +74,9 @@ namespace HotFix_Project
             View.Open(null);
         }
 
-        protected override bool OnUIEventName(string name, EUIEvent envent)
+        protected override bool OnUIEventName(string name, EUIEvent uiEvent)
         {
-            if (envent == EUIEvent.OnClick)
+            if (uiEvent == EUIEvent.OnClick)
             {
                 switch (name)
                 {
@@ -104,9 +102,9 @@ namespace HotFix_Project
             return false;
         }
 
-        protected override bool OnUIEventObj(GameObject obj, EUIEvent envent)
+        protected override bool OnUIEventObj(GameObject obj, EUIEvent uiEvent)
         {
-            if (envent == EUIEvent.OnClick)
+            if (uiEvent == EUIEvent.OnClick)
             {
                 switch (obj.name)
                 {
@@ -178,12 +176,12 @@ namespace HotFix_Project
             // describe holds left;right power text; describeIcon has the ad texture at position 1;
             // modelids is comma separated.
             string[] _fPowers = info.describe.Split(';');
-            string[] _desperIcont = info.describeIcon.Split(';');
+            string[] _describeIcons = info.describeIcon.Split(';');
             string[] _modelids = info.modelids.Split(',');
             #region 图片广告
-            if (_desperIcont.Length > 1)
+            if (_describeIcons.Length > 1)
             {
-                MonoSingleton<GameApp>.Instance.StartCoroutine(Singleton<Helper>.Instance.SetTexture(_desperIcont.Length > 1 ? _desperIcont[1] : "", texAdPic));
+                MonoSingleton<GameApp>.Instance.StartCoroutine(Singleton<Helper>.Instance.SetTexture(_describeIcons.Length > 1 ? _describeIcons[1] : "", texAdPic));
                 texAdPic.gameObject.SetActiveScale(!string.IsNullOrEmpty(info.describeIcon));
             }
             else

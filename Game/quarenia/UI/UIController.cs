@@ -1,4 +1,3 @@
-using ILRuntime.CLR.Method;
 using quarenia.Global;
 using UnityEngine;
 
@@ -45,8 +44,7 @@ namespace quarenia
         void CallController(string method, params object[] args)
         {
             if (controller == null) return;
-            IMethod m = GameApp.AppDomain.GetMethod(controllerType, method);
-            GameApp.AppDomain.Invoke(m, controller, args);
+            GameApp.AppDomain.Invoke(GameApp.AppDomain.GetMethod(controllerType, method), controller, args);
         }
     }
 
