@@ -2,794 +2,843 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
-using quarenia.core.cs;
-using Debug = UnityEngine.Debug;
-using Object = UnityEngine.Object;
 
-namespace quarenia.core {
-
-    abstract class AssetOperation : IEnumerator {
-        internal AssetBundle assetBundle;
-        internal string assetBundleName;
-        internal string assetName;
-        internal Step step;
-
-        protected LoadItem loadItem;
-        protected string error;
-        protected string url;
-        protected float loadTime;
-        protected int refCount;
-
-        internal bool isDependencie;
-
-        public abstract Object GetAsset();
-        public abstract Object[] GetAllAssets();
-        public abstract byte[] GetBytes();
-
+#region ASSETLOADER Script
+namespace quarenia.core
+{
+    /// <summary>
+    /// Represents the AssetBundleLoader
+    /// </summary>
+    static class GameAsset
+    {
         /// <summary>
-        /// Unload(false) releases the bundle but leaves any objects already loaded from it alive.
+        /// Creates the hidden host object for AssetsCache only when no instance exists, so repeated
+        /// calls never add a second one.
         /// </summary>
-        internal virtual void Dispose() {
-            if (assetBundle != null) {
-                assetBundle.Unload(false);
-            }
-            assetBundle = null;
-            error = null;
-            url = null;
-            step = Step.Dispose;
-        }
-
-        public virtual void SetMainAssetLoaded(OnMainAssetLoaded mainAssetLoaded) {
-            if (LoadItem != null && mainAssetLoaded != null) {
-                if (LoadItem.mainAssetLoaded == null) {
-                    LoadItem.mainAssetLoaded = mainAssetLoaded;
-                } else {
-                    LoadItem.mainAssetLoaded += mainAssetLoaded;
-                }
+        internal static void Init()
+        {
+            if (!AssetsCache.Instance)
+            {
+                GameObject go = new GameObject("_AssetLoaderBuildin");
+                go.hideFlags = HideFlags.HideInHierarchy;
+                go.AddComponent<AssetsCache>();
             }
         }
-
-        public virtual void SetAllAssetLoaded(OnAllAssetsLoaded allAssetLoaded) {
-            if (LoadItem != null && allAssetLoaded != null) {
-                if (LoadItem.allAssetLoaded == null) {
-                    LoadItem.allAssetLoaded = allAssetLoaded;
-                } else {
-                    LoadItem.allAssetLoaded += allAssetLoaded;
-                }
-            }
+        #region OperatinCache
+        internal static AssetOperation GetLoadedAssetOperation(string bundleName)
+        {
+            return loadedAssetOperationCache.Find(o => bundleName.Equals(o.assetBundleName));
         }
 
-        public virtual void SetBytesLoaded(OnBytesLoaded bytesLoaded) {
-            if (LoadItem != null && bytesLoaded != null) {
-                if (LoadItem.bytesLoaded == null) {
-                    LoadItem.bytesLoaded = bytesLoaded;
-                } else {
-                    LoadItem.bytesLoaded += bytesLoaded;
-                }
-            }
-        }
-
-
-        /// <summary>
-        /// 加载状态改变时
-        /// </summary>
-        public virtual bool Update() {
-            // Update reports true once the step is Over or Dispose, and from then on each call
-            // runs OnAssetLoaded. Callbacks are cleared after the first run, so later calls only
-            // repeat the LoadTime and unload work.
-            bool isDone = IsDone;
-            if (isDone) {
-                try {
-                    OnAssetLoaded();
-                } catch (Exception e) {
-                    if (Debug.unityLogger.logEnabled) {
-                        Debug.LogError(e);
-                    }
-                }
-            }
-            return isDone;
-        }
-
-        protected void InvokeProgress(int step, float progress) {
-            if (LoadItem.loadProgress != null) {
-                LoadItem.loadProgress(step, progress);
-            }
+        internal static AssetOperation GetLoadingAssetOperation(string bundleName)
+        {
+            return loadingAssetOperationList.Find(o => bundleName.Equals(o.assetBundleName));
         }
 
         /// <summary>
-        /// 创建WWW 
+        /// Reuses an existing operation for the bundle: a loaded one is moved back into the loading
+        /// list (and out of the loaded cache), otherwise an operation still loading is returned.
+        /// Returns null when the bundle is in neither list.
         /// </summary>
-        protected WWW CreateWWW(GameAssetConfig.AssetBundleLoadTypes type) {
-            // A WWW already registered for this bundle name is reused, so concurrent requests for
-            // one bundle share a single download. Dlls, or a missing manifest, bypass the cache.
-            // Otherwise the cache is keyed by the manifest hash, or by loadItem.version when the
-            // hash is invalid.
-            WWW www = GameAsset.GetWWW(assetBundleName);
-            if (www == null) {
-                if (GameAsset.assetBundleManifest == null || loadItem.assetType == AssetTypes.Dll) {
-                    www = new WWW(url);
-                } else {
-                    Hash128 hash = GameAsset.assetBundleManifest.GetAssetBundleHash(assetBundleName);
-                    if (hash.isValid) {
-                        www = WWW.LoadFromCacheOrDownload(url, hash);
-                    } else {
-                        www = WWW.LoadFromCacheOrDownload(url, loadItem.version);
-                    }
-                }
-                GameAsset.AddWWW(assetBundleName, www);
+        internal static AssetOperation GetPutLoadingAssetOperation(string bundleName)
+        {
+            AssetOperation operation = GetLoadedAssetOperation(bundleName);
+            if (null != operation)
+            {
+                AddLoadingAssetOperation(operation);
             }
-            return www;
+            if (null == operation)
+            {
+                operation = GetLoadingAssetOperation(bundleName);
+            }
+
+            return operation;
         }
 
-        internal LoadItem LoadItem {
-            get { return loadItem; }
-            set {
-                if (loadItem == null) {
-                    loadItem = value;
-                } else {
-                    // Merging a second request into a running operation adds its main,
-                    // all-assets and bytes callbacks to the earlier ones.
-                    if (loadItem != value && value != null) {
-                        if (value.allAssetLoaded != null) {
-                            loadItem.allAssetLoaded += value.allAssetLoaded;
+        /// <summary>
+        /// Counts only top-level loads of the given load type; dependency loads and entries without
+        /// a LoadItem are ignored.
+        /// </summary>
+        internal static int GetLoadingAssetOperationCount(GameAssetConfig.AssetBundleLoadTypes loadType)
+        {
+            int count = 0;
+            foreach (AssetOperation ao in loadingAssetOperationList)
+            {
+                if (ao != null && !ao.isDependencie && ao.LoadItem != null && ao.LoadItem.loadType == loadType)
+                {
+                    count ++;
+                }
+            }
+            return count;
+        }
+
+        internal static readonly List<AssetOperation> loadedAssetOperationCache = new List<AssetOperation>();
+
+        internal static readonly List<AssetOperation> loadingAssetOperationList = new List<AssetOperation>();
+
+        internal static readonly Dictionary<string, WWW> loadingWWW = new Dictionary<string, WWW>();
+        internal static readonly Dictionary<string, float> recordWWWTimes = new Dictionary<string, float>();
+        internal static readonly List<string> downOverAssets = new List<string>();
+
+        internal static bool recordWWWtime = false;
+        #endregion
+        #region 卸载资源，和销毁资源
+
+        /// <summary>
+        /// 卸载资源
+        /// </summary>
+        private static void UpdateOperations()
+        {
+            // Only indices 0..executeCountFrame are visited each frame, so at most
+            // executeCountFrame + 1 operations advance per call; later entries wait until earlier
+            // ones finish and are removed.
+            if (loadingAssetOperationList.Count > 0)
+            {
+                int len = Math.Min(loadingAssetOperationList.Count - 1, executeCountFrame);
+
+                //从后面开始移除
+                for (int i = len; i >= 0; i--)
+                {
+                    AssetOperation ao = loadingAssetOperationList[i];
+
+                    try
+                    {
+                        if (ao == null)
+                        {
+                            loadingAssetOperationList.RemoveAt(i);
+                            continue;
                         }
-                        if (value.mainAssetLoaded != null) {
-                            loadItem.mainAssetLoaded += value.mainAssetLoaded;
+                        // Update returning true means the operation has finished with the loading
+                        // list; it is dropped here whether or not it succeeded.
+                        if (ao.Update())
+                        {
+                            loadingAssetOperationList.RemoveAt(i);
+                            // An operation that is done and marked disposed is handed to
+                            // UnloadBundle so it is either dropped or returned to the loaded
+                            // cache.
+                            if (ao.IsDone && ao.IsDispose)
+                            {
+                                UnloadBundle(ao);
+                            }
                         }
-                        if (value.bytesLoaded != null) {
-                            loadItem.bytesLoaded += value.bytesLoaded;
-                        }
-                    } else {
-                        loadItem = value;
                     }
-                }
-
-                // The URL and bundle and asset names are recomputed on every assignment, including
-                // a merge, so they always reflect the current LoadItem.
-                url = GameAssetConfig.GetUrl(LoadItem);
-                assetBundleName = LoadItem.bundleName;
-                assetName = LoadItem.assetName;
-            }
-        }
-
-        public float LoadTime {
-            get { return loadTime; }
-            set { loadTime = value; }
-        }
-
-        public object Current {
-            get { return null; }
-        }
-
-        /// <summary>
-        /// Callbacks fire in a fixed order (all assets, main asset, bytes, then error), and onError
-        /// is invoked even when error is null. The finally block clears every callback so a later
-        /// Update cannot fire them twice, then either disposes the operation or hands it to
-        /// GameAsset.UnloadBundle depending on unloadAsset.
-        /// </summary>
-        internal void OnAssetLoaded() {
-            try {
-                if (LoadItem != null && LoadItem.allAssetLoaded != null) {
-                    LoadItem.allAssetLoaded(GetAllAssets());
-                }
-                if (LoadItem != null && LoadItem.mainAssetLoaded != null) {
-                    LoadItem.mainAssetLoaded(GetAsset());
-                }
-                if (LoadItem != null && LoadItem.bytesLoaded != null) {
-                    LoadItem.bytesLoaded(GetBytes());
-                }
-                if (LoadItem != null && LoadItem.onError != null) {
-                    LoadItem.onError(error);
-                }
-            } catch (Exception e) {
-                Debug.LogError(e);
-            } finally {
-                // LoadTime records when loading finished, in real seconds since startup, and is
-                // set even if a callback threw.
-                LoadTime = Time.realtimeSinceStartup;
-                if (LoadItem != null) {
-                    LoadItem.allAssetLoaded = null;
-                    LoadItem.mainAssetLoaded = null;
-                    LoadItem.bytesLoaded = null;
-                    LoadItem.onError = null;
-                    if (LoadItem.unloadAsset) {
-                        Dispose();
-                    } else {
-                        GameAsset.UnloadBundle(this);
+                    catch (Exception ex)
+                    {
+                        Debug.LogError(ex);
+                        loadingAssetOperationList.RemoveAt(i);
                     }
                 }
             }
-        }
-
-        #region 协同
-
-        /// <summary>
-        /// As an IEnumerator the operation can be yielded from a coroutine, which resumes once
-        /// IsDone becomes true. Current is always null, so it behaves like a wait for one frame.
-        /// </summary>
-        public bool MoveNext() {
-            return !IsDone;
-        }
-
-        public void Reset() {
-
         }
         #endregion
 
-        public bool IsDone {
-            get { return step == Step.Over || step == Step.Dispose; }
-        }
-        public bool IsDispose {
-            get { return step == Step.Dispose; }
-        }
-
-        public int RefCount {
-            get { return refCount; }
-            set { refCount = value; }
-        }
-    }
-    /// <summary>
-    /// 加载 本地Scene
-    /// </summary>
-    class LocalSceneAssetOperation : AssetOperation {
-        private AsyncOperation asyncOperation;
-
-        public override Object[] GetAllAssets() {
-            return null;
-        }
-        public override Object GetAsset() {
-            return null;
-        }
-
-        internal override void Dispose() {
-            base.Dispose();
-            asyncOperation = null;
-        }
-
-        public override bool Update() {
-            if (step == Step.Wait) {
-                asyncOperation = SceneManager.LoadSceneAsync(LoadItem.assetName, LoadItem.loadSceneMode);
-                if (asyncOperation == null) {
-                    step = Step.Over;
-                    if (Debug.unityLogger.logEnabled) {
-                        Debug.LogErrorFormat("LoadScene bundle assetName [{0}], Url {1}", LoadItem.assetName, url);
-                    }
-                } else {
-                    // Activation is held back so the scene loads to 0.9 without switching. Unity
-                    // reports progress 0.9 and waits there until activation is allowed.
-                    asyncOperation.allowSceneActivation = false;
-                    step = Step.LoadAsset;
-                }
-            }
-
-            if (step == Step.LoadAsset) {
-                // For Resource loads the 0.9 wait is skipped and activation is allowed
-                // immediately.
-                if (loadItem.loadType != GameAssetConfig.AssetBundleLoadTypes.Resource) {
-                    if (asyncOperation.progress < 0.9f) {
-                        InvokeProgress(1, asyncOperation.progress);
-                        return false;
-                    }
-                }
-
-                step = Step.LoadOver;
-                asyncOperation.allowSceneActivation = true;
-            }
-            if (step == Step.LoadOver) {
-                if (asyncOperation.isDone) {
-                    step = Step.Over;
-                    InvokeProgress(1, 1f);
-                }
-            }
-
-            return base.Update();
-        }
-        public override byte[] GetBytes() {
-            return null;
-        }
-    }
-    /// <summary>
-    /// 加载 Scene （WWW加载）
-    /// </summary>
-    class WWWSceneAssetOperation : AssetOperation {
-        private WWW www = null;
-        private AsyncOperation asyncOperation;
-        int progress;
-        public override Object[] GetAllAssets() {
-            return null;
-        }
-        public override Object GetAsset() {
-            return null;
-        }
-        public override byte[] GetBytes() {
-            return null;
-        }
-
-        internal override void Dispose() {
-            DisposeWWW();
-            base.Dispose();
-            asyncOperation = null;
-        }
-
-        private void DisposeWWW() {
-            GameAsset.RemoveWWW(assetBundleName);
-            if (www != null) {
-                www.Dispose();
-                www = null;
+        internal static void DestroyBundleByAssetName(string _assetName)
+        {
+            AssetOperation item = loadedAssetOperationCache.Find(o => o.assetName == _assetName);
+            if (null != item)
+            {
+                loadedAssetOperationCache.Remove(item);
+                item.Dispose();
             }
         }
 
         /// <summary>
-        /// Falls back to loading the scene by name through a new local operation. The load type on
-        /// the shared LoadItem is changed to Resource first, and that change affects this operation
-        /// too.
+        /// The argument is given the Prefix extension, as the stored bundle names have it, before
+        /// the lookup.
         /// </summary>
-        private void LoadFromLocal() {
-            LocalSceneAssetOperation asset = new LocalSceneAssetOperation();
-            loadItem.loadType = GameAssetConfig.AssetBundleLoadTypes.Resource;
-            asset.LoadItem = loadItem;
-            GameAsset.AddLoadingAssetOperation(asset);
-        }
-
-        public override bool Update() {
-            try {
-                if (step == Step.Wait) {
-                    www = CreateWWW(loadItem.loadType);
-                    step = Step.Downloading;
-                    progress = 0;
-                }
-
-                if (step == Step.Downloading) {
-                    progress++;
-                    progress = Mathf.Min(progress, (int)(www.progress * 100));
-                    InvokeProgress(0, progress / 100f);
-
-                    if (!string.IsNullOrEmpty(www.error)) {
-                        if (Debug.unityLogger.logEnabled) {
-                            Debug.LogErrorFormat("LoadWWWScene bundle assetName [{0}], Url {1}, e:{2}", LoadItem.assetName, url, www.error);
-                        }
-                        step = Step.Over;
-                        error = www.error;
-                        // The error is recorded and the step is set to Over before the local
-                        // fallback is queued, so the callbacks here still receive the download
-                        // error.
-                        DisposeWWW();
-
-                        LoadFromLocal();
-                    } else {
-                        if (www.isDone) {
-                            step = Step.DownOver;
-                        }
-                    }
-                }
-
-                if (step == Step.DownOver) {
-                    // The bundle is taken from the WWW before the WWW is disposed, because
-                    // disposing first would lose access to it.
-                    assetBundle = www.assetBundle;
-                    step = Step.DependenciesOver;
-                    DisposeWWW();
-                }
-
-
-                // The scene is not opened until every dependency bundle is loaded; until then
-                // Update returns false each frame.
-                if (step == Step.DependenciesOver && GameAsset.IsAllDependenciesLoaded(this)) {
-                    step = Step.LoadInit;
-                }
-
-                if (step == Step.LoadInit) {
-                    asyncOperation = SceneManager.LoadSceneAsync(LoadItem.assetName, LoadItem.loadSceneMode);
-                    if (asyncOperation == null) {
-                        step = Step.Over;
-                        if (Debug.unityLogger.logEnabled) {
-                            Debug.LogErrorFormat("LoadScene bundle assetName [{0}], Url {1}", LoadItem.assetName, url);
-                        }
-                    } else {
-                        progress = 0;
-                        asyncOperation.allowSceneActivation = false;
-                        step = Step.LoadAsset;
-                    }
-                }
-
-                if (step == Step.LoadAsset) {
-                    progress++;
-                    // Progress during scene loading is capped at 90 percent until the load
-                    // completes and reports 1.
-                    progress = Mathf.Min(progress, 90);
-                    InvokeProgress(0, progress / 100f);
-                    if (loadItem.loadType != GameAssetConfig.AssetBundleLoadTypes.Resource) {
-                        if (asyncOperation.progress < 0.9f) {
-
-                            return false;
-                        }
-                    }
-
-                    step = Step.LoadOver;
-                    asyncOperation.allowSceneActivation = true;
-                }
-
-                if (step == Step.LoadOver) {
-                    if (asyncOperation.isDone) {
-                        step = Step.Over;
-                        InvokeProgress(1, 1f);
-                    }
-                }
-            } catch (Exception e) {
-                if (Debug.unityLogger.logEnabled) {
-                    Debug.LogFormat("Update {0} e:{1}", url, e);
-                }
-                step = Step.Over;
-            }
-
-            return base.Update();
-        }
-    }
-    /// <summary>
-    /// 加载字符串 (Dll 字符串)
-    /// </summary>
-    class PathObjectAssetOperation : AssetOperation {
-        private WWW www = null;
-        public byte[] bytes;
-        public override bool Update() {
-            try {
-                // Only Dll items are downloaded; any other asset type finishes at once and is
-                // resolved through the loadAssetAtPath or loadAllAssetsAtPath hooks when the
-                // callbacks run.
-                if (loadItem != null && loadItem.assetType == AssetTypes.Dll) {
-                    if (step == Step.Wait) {
-                        www = CreateWWW(loadItem.loadType);
-                        step = Step.Downloading;
-                    }
-
-                    if (step == Step.Downloading) {
-
-                        InvokeProgress(0, www.progress);
-
-                        if (!string.IsNullOrEmpty(www.error)) {
-                            if (Debug.unityLogger.logEnabled) {
-                                Debug.LogErrorFormat("Load PathObjectAssetOperation bundle assetName [{0}], Url {1}, e:{2}", LoadItem.assetName, url, www.error);
-                            }
-                            step = Step.Over;
-                            error = www.error;
-                            DisposeWWW();
-                        } else {
-                            if (www.isDone) {
-                                step = Step.DownOver;
-                            }
-                        }
-                    }
-
-                    if (step == Step.DownOver) {
-                        // Bytes are copied only when a bytes callback exists, because the WWW is
-                        // disposed right after.
-                        if (LoadItem.bytesLoaded != null) {
-                            bytes = www.bytes;
-                        }
-                        step = Step.Over;
-                        DisposeWWW();
-                    }
-
-                } else {
-                    if (step != Step.Over) {
-                        step = Step.Over;
-                    }
-                }
-
-            } catch (Exception e) {
-                if (Debug.unityLogger.logEnabled) {
-                    Debug.LogFormat("Update {0} e:{1}", url, e);
-                }
-                step = Step.Over;
-            }
-
-            return base.Update();
-        }
-
-        public override Object[] GetAllAssets() {
-            if (GameAssetConfig.loadAllAssetsAtPath != null) {
-                try {
-                    // Returns null and records the error if the hook throws, or if no hook is set.
-                    return GameAssetConfig.loadAllAssetsAtPath(url);
-                } catch (Exception e) {
-                    if (Debug.unityLogger.logEnabled) {
-                        Debug.LogErrorFormat("GetAllAssets bundle assetName [{0}], Url {1}, e:{2}", LoadItem.assetName, url, e);
-                    }
-                    error = e.ToString();
-                }
-            }
-            return null;
-        }
-
-        public override Object GetAsset() {
-            if (GameAssetConfig.loadAssetAtPath != null) {
-                try {
-                    return GameAssetConfig.loadAssetAtPath(url, LoadItem.type);
-                } catch (Exception e) {
-                    if (Debug.unityLogger.logEnabled) {
-                        Debug.LogErrorFormat("GetAsset bundle assetName [{0}], Url {1}, e:{2}", LoadItem.assetName, url, e);
-                    }
-                    error = e.ToString();
-                }
-            }
-            return null;
-        }
-        public override byte[] GetBytes() {
-            return bytes;
-        }
-
-        internal override void Dispose() {
-            base.Dispose();
-            bytes = null;
-        }
-
-        private void DisposeWWW() {
-            GameAsset.RemoveWWW(assetBundleName);
-            if (www != null) {
-                www.Dispose();
-                www = null;
+        internal static void DestroyBundle(string _bundleName)
+        {
+            //去除路径，和扩展名
+            string bundleName = GameAssetConfig.GetBundleName(_bundleName);
+            AssetOperation item = loadedAssetOperationCache.Find(o => o.assetBundleName == bundleName);
+            if (null != item)
+            {
+                loadedAssetOperationCache.Remove(item);
+                item.Dispose();
             }
         }
-    }
 
-
-    class ResourcesObjectAssetOperation : AssetOperation {
+        internal static void DestroyBundle(AssetOperation operation)
+        {
+            if (null != operation)
+            {
+                loadedAssetOperationCache.Remove(operation);
+                operation.Dispose();
+            }
+        }
 
         /// <summary>
-        /// Completes on its first Update. The actual Resources load happens synchronously inside
-        /// the callbacks via GetAsset or GetAllAssets.
+        /// The argument is reduced to a bare bundle name before the lookup; nothing happens when no
+        /// loaded operation matches.
         /// </summary>
-        public override bool Update() {
-            if (step != Step.Over) {
-                step = Step.Over;
+        internal static void UnloadBundle(string _bundleName)
+        {
+            AssetOperation item = GetLoadedAssetOperation(GameAssetConfig.GetBundleName(_bundleName));
+            if (null == item)
+            {
+                return;
             }
-            return base.Update();
+            UnloadBundle(item);
         }
-        public override Object[] GetAllAssets() {
-            try {
-                return Resources.LoadAll<Object>(url);
-            } catch (Exception e) {
-                if (Debug.unityLogger.logEnabled) {
-                    Debug.LogErrorFormat("GetAllAssets bundle assetName [{0}], Url {1}, e:{2}", LoadItem.assetName, url, e);
+
+        internal static void UnloadBundle(AssetOperation operation)
+        {
+            if (operation == null)
+            {
+                return;
+            }
+            else if (operation.LoadItem != null && operation.LoadItem.loadType == GameAssetConfig.AssetBundleLoadTypes.DownLoad)
+            {
+                downOverAssets.Add(operation.assetBundleName);
+                DestroyBundle(operation);
+            }
+            else 
+            {
+                // Disposed, non-resident operations are simply dropped; resident ones are kept in
+                // the cache even when disposed.
+                if (operation.IsDispose && !GameAssetConfig.IsResidentAssets(operation.assetBundleName))
+                {
+                    loadedAssetOperationCache.Remove(operation);
                 }
-                error = e.ToString();
-            }
-            return null;
-        }
-
-        public override Object GetAsset() {
-            try {
-                return Resources.Load(url, LoadItem.type);
-            } catch (Exception e) {
-                if (Debug.unityLogger.logEnabled) {
-                    Debug.LogErrorFormat("GetAsset bundle assetName [{0}], Url {1}, e:{2}", LoadItem.assetName, url, e);
-                }
-                error = e.ToString();
-            }
-            return null;
-        }
-        public override byte[] GetBytes() {
-            return null;
-        }
-    }
-
-    class WWWObjectAssetOperation : AssetOperation {
-        private WWW www = null;
-        private AssetBundleRequest asyncOperation;
-        public Object asset;
-        public Object[] allAssets;
-        public byte[] bytes;
-        private float startTime;
-        private float timeOut;
-        public override Object[] GetAllAssets() {
-            if (allAssets != null) {
-                return allAssets;
-            }
-
-            if (asyncOperation == null) {
-                return null;
-            }
-
-            // Results are cached on first access, so repeated calls do not go back to the request.
-            allAssets = asyncOperation.allAssets;
-            return allAssets;
-        }
-
-        public override Object GetAsset() {
-            if (asset != null) {
-                return asset;
-            }
-
-            if (asyncOperation == null) {
-                return null;
-            }
-
-            asset = asyncOperation.asset;
-            return asset;
-        }
-        public override byte[] GetBytes() {
-            return bytes;
-        }
-
-        internal override void Dispose() {
-            DisposeWWW();
-            base.Dispose();
-            asyncOperation = null;
-        }
-
-        private void DisposeWWW() {
-            GameAsset.RemoveWWW(assetBundleName);
-            if (www != null) {
-                www.Dispose();
-                www = null;
-            }
-        }
-
-        public override bool Update() {
-            try {
-                if (loadItem.loadType == GameAssetConfig.AssetBundleLoadTypes.Resource) {
-                    if (step == Step.Wait) {
-                        // The Resource branch loads the bundle file synchronously, with no
-                        // download step.
-                        assetBundle = AssetBundle.LoadFromFile(this.url);
-
-                        step = Step.DependenciesOver;
-                    }
-
-                    if (step == Step.DependenciesOver && GameAsset.IsAllDependenciesLoaded(this))
+                else
+                {
+                    // The reference count is decremented on every unload, and the manifest
+                    // dependencies are unloaded only the first time the operation enters the
+                    // cache, so each dependency is released once per cache entry.
+                    operation.RefCount--;
+                    if (!loadedAssetOperationCache.Contains(operation))
                     {
-                        step = Step.LoadInit;
-                    }
+                        loadedAssetOperationCache.Add(operation);
 
-                    if (step == Step.LoadInit) {
-                        if (assetBundle) {
-                            // Loading all assets is chosen only when an all-assets callback is
-                            // registered. In that case the main-asset callback receives
-                            // asyncOperation.asset from that request.
-                            if (LoadItem.allAssetLoaded != null) {
-                                asyncOperation = assetBundle.LoadAllAssetsAsync();
-                            } else {
-                                asyncOperation = assetBundle.LoadAssetAsync(LoadItem.assetName, LoadItem.type);
-                            }
+                        // Without a manifest, or with no dependencies, the method returns before
+                        // the log line below.
+                        if (assetBundleManifest == null)
+                        {
+                            return;
                         }
-                        // If the bundle failed to load, no request is created, and the operation
-                        // still completes with null assets.
-                        step = Step.LoadAsset;
-                    }
-
-                    if (step == Step.LoadAsset) {
-                        if (asyncOperation != null && !asyncOperation.isDone) {
-                            InvokeProgress(1, asyncOperation.progress);
-                            return base.Update();
+                        string[] dependencies = assetBundleManifest.GetAllDependencies(operation.assetBundleName);
+                        if (dependencies == null || dependencies.Length < 1)
+                        {
+                            return;
                         }
-                        step = Step.LoadOver;
-                    }
-
-                    if (step == Step.LoadOver) {
-                        step = Step.Over;
-                        InvokeProgress(1, 1f);
-                    }
-                } else {
-                    if (step == Step.Wait) {
-                        www = CreateWWW(loadItem.loadType);
-                        step = Step.Downloading;
-
-                        if (loadItem.loadType == GameAssetConfig.AssetBundleLoadTypes.DownLoad) {
-                            startTime = Time.realtimeSinceStartup;
-                            // Bundle names matching map*.unity3d get double the timeout. The
-                            // timeout clock only runs for the DownLoad type.
-                            timeOut = System.Text.RegularExpressions.Regex.IsMatch(assetBundleName, "map(.*).unity3d") ? GameAsset.wwwTimeOut * 2 : GameAsset.wwwTimeOut;
-                        }
-                    }
-
-                    if (step == Step.Downloading) {
-                        InvokeProgress(0, www.progress);
-
-                        if (!string.IsNullOrEmpty(www.error)) {
-                            if (Debug.unityLogger.logEnabled) {
-                                Debug.LogErrorFormat("Load WWWObjectAssetOperation bundle assetName [{0}], Url {1}, e:{2}", LoadItem.assetName, url ,www.error);
-                            }
-
-                            step = Step.Over;
-                            error = www.error;
-                            DisposeWWW();
-                        } else {
-                            if (www.isDone) {
-                                step = Step.DownOver;
-                                // The DownLoad type only fills the cache. It finishes without
-                                // opening the bundle or filling bytes.
-                                if (loadItem.loadType == GameAssetConfig.AssetBundleLoadTypes.DownLoad) // 下载不加载 bundle
-                                {
-                                    step = Step.LoadOver;
-                                    DisposeWWW();
-                                }
-                            }
-                        }
-                    }
-
-                    if (step == Step.DownOver) {
-                        // Dll items finish after download with their bytes only, and no bundle is
-                        // opened.
-                        if (LoadItem.assetType == AssetTypes.Dll) {
-                            step = Step.Over;
-                        } else {
-                            assetBundle = www.assetBundle;
-                            step = Step.DependenciesOver;
+                        for (int a = 0, dLen = dependencies.Length; a < dLen; a++)
+                        {
+                            UnloadBundle(dependencies[a]);
                         }
 
-                        if (LoadItem.bytesLoaded != null) {
-                            bytes = www.bytes;
-                        }
-                        DisposeWWW();
+                        Debug.LogFormat("UnloadBundle cache {0} and put to unloadAssetOperationCache", operation.assetBundleName);
                     }
-
-
-                    if (step == Step.DependenciesOver && GameAsset.IsAllDependenciesLoaded(this)) {
-                        step = Step.LoadInit;
-                    }
-
-                    if (step == Step.LoadInit) {
-                        if (assetBundle) {
-                            if (LoadItem.allAssetLoaded != null) {
-                                asyncOperation = assetBundle.LoadAllAssetsAsync();
-                            } else {
-                                asyncOperation = assetBundle.LoadAssetAsync(LoadItem.assetName, LoadItem.type);
-                            }
-                        }
-                        step = Step.LoadAsset;
-                    }
-
-                    if (step == Step.LoadAsset) {
-                        if (asyncOperation != null && !asyncOperation.isDone) {
-                            InvokeProgress(1, asyncOperation.progress);
-                            return base.Update();
-                        }
-                        step = Step.LoadOver;
-                    }
-
-                    //TimeOut check
-                    if (startTime > 0 && step == Step.Downloading && Time.realtimeSinceStartup - startTime > timeOut) {
-                        step = Step.LoadOver;
-                        error = loadItem.assetName + " TimeOut";
-                        DisposeWWW();
-                        Debug.LogError(loadItem.assetName + " TimeOut " + step);
-                    }
-
-                    if (step == Step.LoadOver) {
-                        step = Step.Over;
-                        InvokeProgress(1, 1f);
+                    else
+                    {
+                        Debug.LogFormat("UnloadBundle cache {0} and put to unloadAssetOperationCache, but unloadAssetOperationCache has exist", operation.assetBundleName);
                     }
                 }
-            } catch (Exception e) {
-                // Any exception ends the operation as Over, so callbacks still fire and the
-                // operation is still unloaded.
-                if (Debug.unityLogger.logEnabled) {
-                    Debug.LogFormat("Update {0} e:{1}", url, e);
-                }
-                step = Step.Over;
             }
-
-            return base.Update();
         }
 
+        /// <summary>
+        /// Only one pending WWW per bundle name is kept; a second request for the same name is
+        /// logged and ignored.
+        /// </summary>
+        internal static void AddWWW(string bundleName, WWW www)
+        {
+            if (!loadingWWW.ContainsKey(bundleName))
+            {
+                loadingWWW.Add(bundleName, www);
+            }
+            else
+            {
+                Debug.LogErrorFormat("AddWWW bundleName {0} duplicate", bundleName);
+            }
+        }
+
+        internal static void RemoveWWW(string bundleName)
+        {
+            if(loadingWWW.ContainsKey(bundleName)){
+                loadingWWW.Remove(bundleName);
+            }
+        }
+
+        internal static WWW GetWWW(string bundleName)
+        {
+            WWW www = null;
+            loadingWWW.TryGetValue(bundleName, out www);
+            return www;
+        }
+
+        /// <summary>
+        /// Queues the operation, requests any missing dependencies (add = true), and removes it
+        /// from the loaded cache so it is never in both lists at once.
+        /// </summary>
+        internal static void AddLoadingAssetOperation(AssetOperation operation)
+        {
+            if (operation == null)
+            {
+                return;
+            }
+            loadingAssetOperationList.Add(operation);
+
+            IsAllDependenciesLoaded(operation, true);
+            loadedAssetOperationCache.Remove(operation);
+        }
+
+        internal static AssetBundleManifest assetBundleManifest = null;
+        internal static AssetBundleManifest streamAssetBundleManifest = null;
+        /// <summary>
+        /// cacheTime is in seconds (300 = five minutes); executeCountFrame bounds the per-frame
+        /// work in UpdateOperations.
+        /// </summary>
+        internal static float cacheTime = 300f;
+        internal static int cacheCount = 128;
+        internal static int maxCacheCount = cacheCount;
+        internal static int executeCountFrame = 32;
+        internal static int ResourceVersion = 10;
+        internal static float wwwTimeOut = 60;
+        internal static void Update()
+        {
+            UpdateOperations();
+            UpdateCache();
+        }
+
+        /// <summary>
+        /// Keeps the loaded cache within maxCacheCount, dropping entries from the end of the
+        /// CompareAssetOperation order, and drops entries loaded more than cacheTime seconds ago.
+        /// Resident bundles are never dropped.
+        /// </summary>
+        private static void UpdateCache()
+        {
+            if (loadedAssetOperationCache.Count > maxCacheCount)
+            {
+                loadedAssetOperationCache.Sort(CompareAssetOperation);
+                for (int i = loadedAssetOperationCache.Count - 1; i >= 0 && loadedAssetOperationCache.Count > maxCacheCount; i--)
+                {
+                    AssetOperation o = loadedAssetOperationCache[i];
+                    if (!GameAssetConfig.IsResidentAssets(o.assetBundleName))
+                    {
+                        loadedAssetOperationCache.RemoveAt(i);
+                        o.Dispose();
+                    }
+                }
+            }
+            float now = Time.realtimeSinceStartup;
+            loadedAssetOperationCache.RemoveAll(delegate (AssetOperation o)
+            {
+                if (now - o.LoadTime > cacheTime && !GameAssetConfig.IsResidentAssets(o.assetBundleName))
+                {
+                    o.Dispose();
+                    return true;
+                }
+                return false;
+            });
+        }
+
+        #region Clear bundle
+        /// <summary>
+        /// Resident bundles survive unless containResident is true; every in-progress operation is
+        /// always disposed. The WWW objects are disposed but loadingWWW itself is not cleared here.
+        /// </summary>
+        internal static void Clear(bool containResident = false)
+        {
+            foreach (WWW www in loadingWWW.Values)
+            {
+                if (null != www)
+                {
+                    www.Dispose();
+                }
+            }
+            loadedAssetOperationCache.RemoveAll(delegate (AssetOperation o)
+            {
+                if (containResident)
+                {
+                    o.Dispose();
+                    return true;
+                }
+                else if (!GameAssetConfig.IsResidentAssets(o.assetBundleName))
+                {
+                    o.Dispose();
+                    return true;
+                }
+                return false;
+            });
+            foreach (AssetOperation op in loadingAssetOperationList)
+            {
+                op.Dispose();
+            }
+            loadingAssetOperationList.Clear();
+        }
+
+        /// <summary>
+        /// Sorts by higher RefCount first; ties put the later LoadTime first. The cast truncates,
+        /// so LoadTimes less than one unit apart compare equal.
+        /// </summary>
+        private static int CompareAssetOperation(AssetOperation o1, AssetOperation o2) 
+        {
+            if (o1.RefCount == o2.RefCount) {
+                return (int)(o2.LoadTime - o1.LoadTime);
+            }
+            else return o2.RefCount.CompareTo(o1.RefCount);
+        }
+
+        #endregion
+        #region 协同下载
+
+        ///<param name="loadProgress">加载进度回调</param>
+        ///<param name="unloadAsset">是否在加载完成后释放资源加载对象 默认true</param>
+        internal static IEnumerator LoadAssetAsync<T>(string _assetName, string _bundleName,
+            OnMainAssetLoaded mainAssetLoaded = null, OnLoadProgress loadProgress = null, bool unloadAsset = true) where T : UnityEngine.Object
+        {
+            // Bundle names are lower-cased and trimmed so lookups in both lists match regardless
+            // of caller casing.
+            string bundleName = GameAssetConfig.GetBundleName(_bundleName).ToLower().Trim();
+            AssetOperation op = GetPutLoadingAssetOperation(bundleName);
+            if (null != op)
+            {
+                op.SetMainAssetLoaded(mainAssetLoaded);
+                // When an operation already exists, the coroutine waits on it and ends there.
+                yield return op;
+                yield break;
+            }
+
+            string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
+            op = AddLoadItem(new LoadItem
+            {
+                assetName = assetName,
+                bundleName = bundleName,
+                loadType = GameAssetConfig.GetAssetLoadType(bundleName),
+                assetType = AssetTypes.Object,
+                unloadAsset = unloadAsset,
+                mainAssetLoaded = mainAssetLoaded,
+                loadProgress = loadProgress,
+                type = typeof(T)
+            });
+
+            yield return op;
+        }
+
+        internal static IEnumerator LoadManifest(string _bundleName, OnMainAssetLoaded mainAssetLoaded = null, OnBytesLoaded bytesLoaded = null, GameAssetConfig.AssetBundleLoadTypes loadType = GameAssetConfig.AssetBundleLoadTypes.WWW)
+        {
+            // Any previously loaded manifest is disposed first so the new load is not satisfied
+            // from the old cache entry.
+            DestroyBundleByAssetName("AssetBundleManifest");
+
+            yield return AddLoadItem(new LoadItem
+            {
+                assetName = "AssetBundleManifest",
+                bundleName = _bundleName,
+                loadType = loadType,
+                assetType = AssetTypes.Manifest,
+                unloadAsset = true,
+                mainAssetLoaded = mainAssetLoaded,
+                bytesLoaded = bytesLoaded
+            });
+        }
+
+        internal static void LoadDll(string _bundleName, OnBytesLoaded bytesLoaded, GameAssetConfig.AssetBundleLoadTypes loadType = GameAssetConfig.AssetBundleLoadTypes.WWW)
+        {
+            DestroyBundle(_bundleName);
+
+            AddLoadItem(new LoadItem
+            {
+                assetName = _bundleName,
+                bundleName = _bundleName,
+                loadType = loadType,
+                assetType = AssetTypes.Dll,
+                unloadAsset = false,
+                bytesLoaded = bytesLoaded
+            });
+        }
+        internal static IEnumerator LoadAllAssetAsync(string _assetName, string _bundleName, OnAllAssetsLoaded allAssetLoaded = null, OnLoadProgress loadProgress = null, bool unloadAsset = true)
+        {
+            string bundleName = GameAssetConfig.GetBundleName(_bundleName).ToLower().Trim();
+            AssetOperation op = GetPutLoadingAssetOperation(bundleName);
+            if (null != op)
+            {
+                op.SetAllAssetLoaded(allAssetLoaded);
+                yield return op;
+                yield break;
+            }
+
+            string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
+            op = AddLoadItem(new LoadItem
+            {
+                assetName = assetName,
+                bundleName = bundleName,
+                loadType = GameAssetConfig.GetAssetLoadType(bundleName),
+                assetType = AssetTypes.Object,
+                unloadAsset = unloadAsset,
+                allAssetLoaded = allAssetLoaded,
+                loadProgress = loadProgress
+            });
+
+            yield return op;
+        }
+        #endregion
+        #region 真异步下载加载资源
+        ///<param name="loadProgress">加载进度回调</param>
+        ///<param name="unloadAsset">是否在加载完成后释放资源加载对象 默认true</param>
+        internal static void LoadAsset<T>(string _assetName, string _bundleName,
+            OnMainAssetLoaded mainAssetLoaded = null, OnLoadProgress loadProgress = null, bool unloadAsset = true) where T : UnityEngine.Object
+        {
+            string bundleName = GameAssetConfig.GetBundleName(_bundleName).ToLower().Trim();
+            AssetOperation op = GetPutLoadingAssetOperation(bundleName);
+            if (null != op)
+            {
+                op.SetMainAssetLoaded(mainAssetLoaded);
+                return;
+            }
+
+            string assetName = GameAssetConfig.GetAssetName(_assetName).Trim(); AddLoadItem(new LoadItem
+            {
+                assetName = assetName,
+                bundleName = bundleName,
+                loadType = GameAssetConfig.GetAssetLoadType(bundleName),
+                assetType = AssetTypes.Object,
+                unloadAsset = unloadAsset,
+                mainAssetLoaded = mainAssetLoaded,
+                loadProgress = loadProgress,
+                type = typeof(T)
+            });
+        }
+
+        internal static IEnumerator DownLoadAssetAsync(string _assetName, string _bundleName,
+            OnMainAssetLoaded onMainAssetLoaded, OnLoadProgress curProgress = null)
+        {
+            string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
+            string bundleName = GameAssetConfig.GetBundleName(_bundleName).ToLower().Trim();
+            GameAssetConfig.AssetBundleLoadTypes loadType = GameAssetConfig.GetAssetLoadType(bundleName);
+            // Resource and Local bundles need no download; progress reports (0, 1) and nothing is
+            // queued.
+            if (loadType == GameAssetConfig.AssetBundleLoadTypes.Resource || loadType == GameAssetConfig.AssetBundleLoadTypes.Local)
+            {
+                if (null != curProgress)
+                {
+                    curProgress(0, 1);
+                }
+                yield break;
+            }
+
+            AssetOperation op = GetPutLoadingAssetOperation(bundleName);
+            if (null != op)
+            {
+                op.SetMainAssetLoaded(onMainAssetLoaded);
+                yield return op;
+                yield break;
+            }
+
+            op = AddLoadItem(new LoadItem
+            {
+                assetName = assetName,
+                bundleName = bundleName,
+                loadType = GameAssetConfig.AssetBundleLoadTypes.DownLoad,
+                assetType = AssetTypes.Object,
+                loadProgress = curProgress,
+                mainAssetLoaded = onMainAssetLoaded,
+                unloadAsset = false,
+                type = typeof(UnityEngine.Object)
+            });
+
+            yield return op;
+        }
+
+        internal static void DownLoadAsset(string _assetName, string _bundleName,
+            OnMainAssetLoaded onMainAssetLoaded, OnLoadProgress curProgress = null, int version = 0)
+        {
+            string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
+            string bundleName = GameAssetConfig.GetBundleName(_bundleName).ToLower().Trim();
+            GameAssetConfig.AssetBundleLoadTypes loadType = GameAssetConfig.GetAssetLoadType(bundleName);
+            if (loadType == GameAssetConfig.AssetBundleLoadTypes.Resource || loadType == GameAssetConfig.AssetBundleLoadTypes.Local)
+            {
+                if (null != curProgress)
+                {
+                    curProgress(0, 1);
+                }
+                return;
+            }
+
+            AssetOperation op = GetPutLoadingAssetOperation(bundleName);
+            if (null != op)
+            {
+                op.SetMainAssetLoaded(onMainAssetLoaded);
+                return;
+            }
+
+            op = AddLoadItem(new LoadItem
+            {
+                assetName = assetName,
+                bundleName = bundleName,
+                loadType = GameAssetConfig.AssetBundleLoadTypes.DownLoad,
+                assetType = AssetTypes.Object,
+                loadProgress = curProgress,
+                mainAssetLoaded = onMainAssetLoaded,
+                unloadAsset = false,
+                type = typeof(UnityEngine.Object),
+                version = version
+            });
+        }
+
+        internal static void LoadAllAsset(string _assetName, string _bundleName,
+            OnAllAssetsLoaded allAssetLoaded = null, OnLoadProgress loadProgress = null, bool unloadAsset = true)
+        {
+            string bundleName = GameAssetConfig.GetBundleName(_bundleName).ToLower().Trim(); 
+            AssetOperation op = GetPutLoadingAssetOperation(bundleName);
+            // Unlike the other entry points, an existing operation without a LoadItem is ignored
+            // and a new load item is added.
+            if (op != null && op.LoadItem != null)
+            {
+                op.SetAllAssetLoaded(allAssetLoaded);
+                return;
+            }
+
+            string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
+            AddLoadItem(new LoadItem
+            {
+                assetName = assetName,
+                bundleName = bundleName,
+                loadType = GameAssetConfig.GetAssetLoadType(bundleName),
+                assetType = AssetTypes.Object,
+                unloadAsset = unloadAsset,
+                allAssetLoaded = allAssetLoaded,
+                loadProgress = loadProgress
+            });
+        }
+        #endregion
+        #region load scene
+        internal static IEnumerator LoadScene(string _assetName, LoadSceneMode loadSceneMode = LoadSceneMode.Single, OnError onException = null, OnLoadProgress loadProgress = null, bool unloadAsset = false)
+        {
+            string bundleName = GameAssetConfig.GetBundleName(_assetName).ToLower().Trim();
+            AssetOperation op = GetPutLoadingAssetOperation(bundleName);
+            if (null != op)
+            {
+                yield return op;
+            }
+
+            string assetName = GameAssetConfig.GetAssetName(_assetName).Trim();
+            GameAssetConfig.AssetBundleLoadTypes loadType = GameAssetConfig.GetAssetLoadType(bundleName);
+
+            op = AddLoadItem(new LoadItem
+            {
+                assetName = assetName,
+                bundleName = bundleName,
+                loadType = loadType,
+                loadSceneMode = loadSceneMode,
+                assetType = AssetTypes.Scene,
+                unloadAsset = false,
+                onError = onException,
+                loadProgress = loadProgress
+            });
+
+            yield return op;
+        }
+        #endregion
+        #region Dependencies Manager
+        /// <summary>
+        /// Returns true when there is no manifest or no dependencies. With add = true, each missing
+        /// dependency is queued and the check reports false until it finishes.
+        /// </summary>
+        internal static bool IsAllDependenciesLoaded(AssetOperation operation, bool add = false)
+        {
+            if (null == assetBundleManifest)
+            {
+                return true;
+            }
+            string[] dependencies = assetBundleManifest.GetAllDependencies(operation.assetBundleName);
+            if (dependencies == null || dependencies.Length < 1)
+            {
+                return true;
+            }
+            for (int a = 0, dLen = dependencies.Length; a < dLen; a++)
+            {
+                if (!IsDependenciesLoaded(dependencies[a], operation.LoadItem, add))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Checks recursively: a dependency counts as loaded only when its own operation is done
+        /// and all of its dependencies are too. Bundles already in downOverAssets always count as
+        /// loaded.
+        /// </summary>
+        internal static bool IsDependenciesLoaded(string bundleName, LoadItem parent, bool add = false)
+        {
+            if (downOverAssets.Contains(bundleName))
+            {
+                return true;
+            }
+            AssetOperation op = GetLoadedAssetOperation(bundleName);
+
+            if (op == null)
+            {
+                op = GetLoadingAssetOperation(bundleName);
+            }
+            if (op == null)
+            {
+                if (add)
+                {
+                    AddDependencieLoadItem(bundleName, parent);
+                    return false;
+                }
+                // With add false an unknown dependency counts as loaded, so callers must pass add
+                // = true to make sure it is fetched.
+                return true;
+            }
+
+            if (!op.IsDone)
+            {
+                return false;
+            }
+
+            string[] dependencies = assetBundleManifest.GetAllDependencies(bundleName);
+            if (dependencies == null || dependencies.Length < 1)
+            {
+                return true;
+            }
+
+            for (int a = 0, dLen = dependencies.Length; a < dLen; a++)
+            {
+                if (!IsDependenciesLoaded(dependencies[a], parent, add))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        #endregion
+        #region 创建管理资源加载对象
+        /// <summary>
+        /// One operation per bundle name; a repeated request only raises RefCount. Dependencies are
+        /// queued only for a new non-download load and only when a manifest is present.
+        /// </summary>
+        private static AssetOperation AddLoadItem(LoadItem li)
+        {
+            AssetOperation op = GetLoadingAssetOperation(li.bundleName);
+            if (op == null)
+            {
+                op = CreateAssetOperation(li);
+                op.RefCount++;
+                AddLoadingAssetOperation(op);
+
+                if (assetBundleManifest != null && li.loadType != GameAssetConfig.AssetBundleLoadTypes.DownLoad)
+                {
+                    string[] dependencies = assetBundleManifest.GetAllDependencies(GameAssetConfig.GetBundleName(li));
+                    if (null != dependencies && dependencies.Length > 0)
+                    {
+                        for (int a = 0, dLen = dependencies.Length; a < dLen; a++)
+                        {
+                            AddDependencieLoadItem(dependencies[a], li);
+                        }
+                    }
+                }
+            }
+            else
+            {
+                op.RefCount++;
+            }
+            return op;
+        }
+
+        /// <summary>
+        /// An existing dependency gains one reference. A new one inherits the DownLoad type from a
+        /// downloading parent and pulls in its own dependencies recursively. Cyclic manifest
+        /// entries stop recursing because the second visit finds the queued operation.
+        /// </summary>
+        private static void AddDependencieLoadItem(string dependencieName, LoadItem parent)
+        {
+            string dependencieAssetBundleName = GameAssetConfig.GetBundleName(dependencieName).ToLower().Trim();
+            AssetOperation op = GetPutLoadingAssetOperation(dependencieAssetBundleName);
+            if (null != op)
+            {
+                //已经有引用,增加引用计数
+                op.RefCount++;
+                return;
+            }
+
+            string dependencieAssetName = GameAssetConfig.GetAssetName(dependencieName).Trim();
+            LoadItem li = new LoadItem
+            {
+                assetName = dependencieAssetName,
+                bundleName = dependencieAssetBundleName,
+                loadType = GameAssetConfig.GetAssetLoadType(dependencieAssetBundleName),
+                assetType = AssetTypes.Object
+            };
+
+            if (parent.loadType == GameAssetConfig.AssetBundleLoadTypes.DownLoad)
+            {
+                li.loadType = parent.loadType;
+            }
+
+            AssetOperation dependencyOperation = CreateAssetOperation(li);
+            dependencyOperation.isDependencie = true;
+            dependencyOperation.RefCount++;
+            AddLoadingAssetOperation(dependencyOperation);
+            
+            if (assetBundleManifest != null)
+            {
+                string[] dependencies = assetBundleManifest.GetAllDependencies(dependencieAssetBundleName);
+                if (null != dependencies && dependencies.Length > 0)
+                {
+                    for (int a = 0, dLen = dependencies.Length; a < dLen; a++)
+                    {
+                        AddDependencieLoadItem(dependencies[a], parent);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Picks the operation class from asset type, editor mode and load type; the Resource and
+        /// editor paths force unloadAsset so the bundle is released once loaded.
+        /// </summary>
+        private static AssetOperation CreateAssetOperation(LoadItem li)
+        {
+            AssetOperation op = GetPutLoadingAssetOperation(li.bundleName);
+            if (null == op)
+            {
+                if (li.assetType == AssetTypes.Scene)
+                {
+                    if (GameAssetConfig.GetAssetLoadType(li.bundleName) != GameAssetConfig.AssetBundleLoadTypes.Resource)
+                    {
+                        op = new WWWSceneAssetOperation();
+                    }
+                    else
+                    {
+                        op = new LocalSceneAssetOperation();
+                        li.unloadAsset = true;//Local scene should unload their assetbundle after loaded.
+                    }
+                }
+                else if (GameAssetConfig.LoadAssetWithEditorMode)
+                {
+                    op = new PathObjectAssetOperation();
+                    li.unloadAsset = true;
+                }
+                else if (li.loadType == GameAssetConfig.AssetBundleLoadTypes.Resource)
+                {
+                    op = new ResourcesObjectAssetOperation();
+                    li.unloadAsset = true;//Resource asset should unload their assetbundle after loaded.
+                }
+                else
+                {
+                    op = new WWWObjectAssetOperation();
+                }
+                op.LoadItem = li;
+            }
+            else
+            {
+                op.LoadItem = li;
+            }
+
+            // Load start time is recorded once per asset name, only while recordWWWtime is on.
+            if (recordWWWtime && !recordWWWTimes.ContainsKey(li.assetName))
+            {
+                recordWWWTimes.Add(li.assetName, Time.realtimeSinceStartup);
+            }
+            return op;
+        }
+        #endregion
     }
-
-    /// <summary>
-    /// 短路
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Field)]
-    public class AssetPathAttr : Attribute {
-
-    }
-
-    /// <summary>
-    /// 短路 Scene 
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Field)]
-    public class SceneAssetPathAttr : Attribute {
-
-    }
-
 }
+#endregion
