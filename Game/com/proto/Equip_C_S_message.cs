@@ -29,7 +29,7 @@ namespace com.proto {
 		/// harmless, but changing 1 breaks the exchange with the peer.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ReqStrengthenUp)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ReqStrengthenUp)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -41,7 +41,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int ID
 		{
 			get { return _ID; }
@@ -50,7 +50,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int type
 		{
 			get { return _type; }
@@ -72,7 +72,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"strengType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int strengType
 		{
 			get { return _strengType; }
@@ -118,7 +118,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ResStrengthenUp)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ResStrengthenUp)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -152,7 +152,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"strengType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int strengType
 		{
 			get { return _strengType; }
@@ -191,7 +191,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"posid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int posid
 		{
 			get { return _posid; }
@@ -200,7 +200,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int level
 		{
 			get { return _level; }
@@ -230,7 +230,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ReqObjInRefine)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ReqObjInRefine)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -278,7 +278,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ResObjInRefine)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ResObjInRefine)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -287,7 +287,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"gemnum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int gemnum
 		{
 			get { return _gemnum; }
@@ -296,7 +296,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"goodsnumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int goodsnumber
 		{
 			get { return _goodsnumber; }
@@ -305,7 +305,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"goodsid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int goodsid
 		{
 			get { return _goodsid; }
@@ -314,7 +314,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"basegold", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int basegold
 		{
 			get { return _basegold; }
@@ -366,7 +366,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ReqObjRefine)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ReqObjRefine)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -424,7 +424,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ResObjRefine)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ResObjRefine)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -433,7 +433,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"gemnum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int gemnum
 		{
 			get { return _gemnum; }
@@ -442,7 +442,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"goodsnumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int goodsnumber
 		{
 			get { return _goodsnumber; }
@@ -451,7 +451,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"goodsid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int goodsid
 		{
 			get { return _goodsid; }
@@ -460,7 +460,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"basegold", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int basegold
 		{
 			get { return _basegold; }
@@ -518,7 +518,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ReqRefineMakeSure)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ReqRefineMakeSure)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -565,7 +565,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ResRefineMakeSure)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ResRefineMakeSure)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -605,7 +605,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ReqRefinelevelUp)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ReqRefinelevelUp)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -614,7 +614,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int ID
 		{
 			get { return _ID; }
@@ -623,7 +623,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"UpLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int UpLevel
 		{
 			get { return _UpLevel; }
@@ -657,7 +657,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msgID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((Protos_Equipment) Protos_Equipment.ResRefinelevelUp)]
+		[global::System.ComponentModel.DefaultValue(Protos_Equipment.ResRefinelevelUp)]
 		public Protos_Equipment msgID
 		{
 			get { return _msgID; }
@@ -666,7 +666,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int ID
 		{
 			get { return _ID; }
@@ -675,7 +675,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"UpLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int UpLevel
 		{
 			get { return _UpLevel; }
@@ -684,7 +684,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"luckMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int luckMax
 		{
 			get { return _luckMax; }
@@ -693,7 +693,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"GoldNums", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int GoldNums
 		{
 			get { return _GoldNums; }
@@ -702,7 +702,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"GemNums", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int GemNums
 		{
 			get { return _GemNums; }
@@ -733,7 +733,7 @@ namespace com.proto {
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int type
 		{
 			get { return _type; }
@@ -742,7 +742,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int value
 		{
 			get { return _value; }
@@ -751,7 +751,7 @@ namespace com.proto {
 		}
 
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"quality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int quality
 		{
 			get { return _quality; }
@@ -764,7 +764,7 @@ namespace com.proto {
 		/// distinguish it from a missing lockIndex.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"lockIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int) 0)]
+		[global::System.ComponentModel.DefaultValue(0)]
 		public int lockIndex
 		{
 			get { return _lockIndex; }

@@ -21,7 +21,7 @@ namespace com.proto
         /// so changing it alters generated schemas but not the encoded bytes.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"bindGokdModelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int bindGokdModelId { get { return _bindGokdModelId; } set { _bindGokdModelId = value; OnPropertyChanged("bindGokdModelId"); } }
         private int _bindGokdModelId = default(int);
         
@@ -30,7 +30,7 @@ namespace com.proto
         /// 10 bytes.
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"goldModelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int goldModelId { get { return _goldModelId; } set { _goldModelId = value; OnPropertyChanged("goldModelId"); } }
         private int _goldModelId = default(int);
         

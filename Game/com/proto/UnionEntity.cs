@@ -173,9 +173,9 @@ namespace com.proto
         /// restores it from this initializer, while 0 is written explicitly. Tag 16 needs a
         /// two-byte key: 16 &lt;&lt; 3 = 128, encoded as 0x80 0x01.
         /// </summary>
-        private int _salary = (int)1;
+        private int _salary = 1;
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"salary", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1)]
+        [global::System.ComponentModel.DefaultValue(1)]
         public int salary
         {
             get { return _salary; }
