@@ -148,8 +148,7 @@ public class AddonInfo
             var attArray = attStr.Split(',');
             for (int i = 0, len = attArray.Length; i < len; i++)
             {
-                string attr = attArray[i];
-                AddonInfo addonInfo = AddonInfo.ParsingStr(attr);
+                AddonInfo addonInfo = AddonInfo.ParsingStr(attArray[i]);
                 if (addonInfo != null)
                 {
                     addonList.Add(addonInfo);

@@ -43,8 +43,7 @@ public class BossCamTemplate : ITemplate<int>
             {
                 // float.Parse follows the current culture, so a decimal point may be read
                 // differently on some locales.
-                Vector3 offset = new Vector3(float.Parse(Offsets[0]), float.Parse(Offsets[1]), float.Parse(Offsets[2]));
-                return offset;
+                return new Vector3(float.Parse(Offsets[0]), float.Parse(Offsets[1]), float.Parse(Offsets[2]));
             }
         }
     }

@@ -127,9 +127,7 @@ public class GoodsTemplate : ITemplate<int>
         Dictionary<EGOODS_ADDON_PRO, AddonInfo>.Enumerator itor = additionIndex.GetEnumerator();
         while (itor.MoveNext())
         {
-            var item = itor.Current;
-            AddonInfo t = item.Value;
-            value += AddonInfo.GetAddonAtckValue(t, occtype);
+            value += AddonInfo.GetAddonAtckValue(itor.Current.Value, occtype);
         }
         return (int)value;
     }

@@ -112,7 +112,7 @@ public class GoodsUpTemplateData : TemplateDict<int, GoodsUpTemplate>
     /// </summary>
     public static GoodsUpTemplate GetGoodsUpTemplate(int pos, int level)
     {
-        var goodsUpTemplate = GoodsUpTemplateData.Query(delegate (GoodsUpTemplate item)
+        return GoodsUpTemplateData.Query(delegate (GoodsUpTemplate item)
         {
             if (item.q_postionid == pos && item.q_uplevel == level)
             {
@@ -120,6 +120,5 @@ public class GoodsUpTemplateData : TemplateDict<int, GoodsUpTemplate>
             }
             return false;
         });
-        return goodsUpTemplate;
     }
 }

@@ -42,8 +42,7 @@ public class HungUpTemplate : ITemplate<int>
                 {
                     try
                     {
-                        Vector3 v = new Vector3 { x = int.Parse(sArray[0]), y = int.Parse(sArray[1]), z = int.Parse(sArray[2]) };
-                        positionList.Add(v);
+                        positionList.Add(new Vector3 { x = int.Parse(sArray[0]), y = int.Parse(sArray[1]), z = int.Parse(sArray[2]) });
                     }
                     catch { }
                 }

@@ -54,7 +54,6 @@ public class InvestTemplateData : TemplateDict<int, InvestTemplate>
 	/// </summary>
 	public static List<InvestTemplate> GetInvestList(int type, int grade)
 	{
-		List<InvestTemplate> arr = new List<InvestTemplate>(QueryAll(it => it.q_type == type && it.q_dangci == grade));
-		return arr;
+		return new List<InvestTemplate>(QueryAll(it => it.q_type == type && it.q_dangci == grade));
 	}
 }

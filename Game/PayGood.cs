@@ -59,10 +59,9 @@ public class PayGood
                     if (payGoodsArr.Length > 2)
                         payGood.quality = int.Parse(payGoodsArr[2]);
 
-                    var goodsTemplate = GoodsTemplateData.GetTemplate(payGood.index);
                     // The class limit comes from the goods template's s_job and replaces the
                     // default -1.
-                    payGood.nOccupation = goodsTemplate.s_job;
+                    payGood.nOccupation = GoodsTemplateData.GetTemplate(payGood.index).s_job;
                     payList.Add(payGood);
                 }
                 else

@@ -81,8 +81,7 @@ public class RuneItemTemplateData:TemplateDict<int, RuneItemTemplate>
     /// <returns></returns>
     public static RuneItemTemplate GetRuneTemplate(int modelId, int level)
     {
-        RuneItemTemplate rt = Query(t => t.runeitemid == modelId && t.level == level);
-        return rt;
+        return Query(t => t.runeitemid == modelId && t.level == level);
     }
     /// <summary>
     /// 依经验获取等级

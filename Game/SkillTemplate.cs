@@ -300,8 +300,7 @@ public class SkillTemplate : ITemplate<string>
 
         // UnityEngine.Random.Range with int bounds excludes the upper bound, so the index stays in
         // 0..Count-1.
-        SkillActionTemplate skillActionItem = skillActionList[UnityEngine.Random.Range(0, skillActionList.Count)];
-        return skillActionItem;
+        return skillActionList[UnityEngine.Random.Range(0, skillActionList.Count)];
 
     }
     #endregion
@@ -434,8 +433,7 @@ public class SkillTemplateData : TemplateDict<string, SkillTemplate>
 
     public override void OnAllDataInit()
     {
-        var tempData = GetDataMap();
-        var entry = tempData.GetEnumerator();
+        var entry = GetDataMap().GetEnumerator();
         SkillTemplate tempSkillData = null;
         while (entry.MoveNext())
         {

@@ -88,8 +88,7 @@ public class SuitTemplateData : TemplateDict<int, SuitTemplate>
     /// </summary>
     public static SuitTemplate GetSuitData(int suitType)
     {
-        var map = GetDataMap();
-        foreach (var item in map)
+        foreach (var item in GetDataMap())
         {
             if (item.Value.q_suittype == suitType)
             {
@@ -190,8 +189,7 @@ public class SuitTemplateData : TemplateDict<int, SuitTemplate>
                 for (int j = 0, len = array.Length; j < len; j++)
                 {
                     // Any non-numeric id throws and stops the load for the remaining rows.
-                    int _id = int.Parse(array[j]);
-                    _temp.activeSkillList.Add(_id);
+                    _temp.activeSkillList.Add(int.Parse(array[j]));
                 }
             }
         }

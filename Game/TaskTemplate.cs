@@ -88,8 +88,7 @@ public class TaskTemplateData : TemplateDict<int, TaskTemplate>
         TaskTemplate mTask = GetTemplate(taskID);
         // Returns null for an unknown task. A null q_tip throws on Split.
         if (mTask == null) return null;
-        string[] mArray = mTask.q_tip.Split(';');
-        return mArray;
+        return mTask.q_tip.Split(';');
     }
     /// <summary>
     /// 获取任务目标对应的坐标
@@ -98,7 +97,6 @@ public class TaskTemplateData : TemplateDict<int, TaskTemplate>
     {
         TaskTemplate mTask = GetTemplate(taskID);
         if (mTask == null) return null;
-        string[] mArray = mTask.q_tiplink.Split(';');
-        return mArray;
+        return mTask.q_tiplink.Split(';');
     }
 }

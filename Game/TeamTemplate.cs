@@ -33,8 +33,7 @@ public class TeamTemplateData : TemplateDict<int, TeamTemplate>
 {
     public static int GetTypeLanguage(int type)
     {
-        var tempData = GetDataMap();
-        var entry = tempData.GetEnumerator();
+        var entry = GetDataMap().GetEnumerator();
         while (entry.MoveNext())
         {
             TeamTemplate mTeam = entry.Current.Value;
@@ -46,8 +45,7 @@ public class TeamTemplateData : TemplateDict<int, TeamTemplate>
 
     public static int GetTargetLanguage(int id)
     {
-        var tempData = GetDataMap();
-        var entry = tempData.GetEnumerator();
+        var entry = GetDataMap().GetEnumerator();
         while (entry.MoveNext())
         {
             TeamTemplate mTeam = entry.Current.Value;

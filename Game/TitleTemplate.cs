@@ -95,8 +95,7 @@ public class TitleTemplateData : TemplateDict<int, TitleTemplate>
         else
         {
             Dictionary<int, TitleSerVerData> subDic = new Dictionary<int, TitleSerVerData>();
-            TitleSerVerData titleData = new TitleSerVerData(titleID, isShow, getTime, timeLimit);
-            subDic.Add(temp.q_title_id, titleData);
+            subDic.Add(temp.q_title_id, new TitleSerVerData(titleID, isShow, getTime, timeLimit));
             titleSerDataDic.Add(temp.q_title_groupid, subDic);
         }
     }
@@ -125,8 +124,7 @@ public class TitleTemplateData : TemplateDict<int, TitleTemplate>
         base.OnFinished();
         for (int i = 0, len = data.Length; i < len; i++)
         {
-            TitleTemplate temp = data[i];
-            SetSerData(new TitleSerVerData(temp));
+            SetSerData(new TitleSerVerData(data[i]));
         }
     }
 }

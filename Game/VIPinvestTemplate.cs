@@ -43,7 +43,6 @@ public class VipinvestTemplateData : TemplateDict<int, VipinvestTemplate>
     /// </summary>
     public static VipinvestTemplate GetVipinvestInfo(int type)
     {
-        VipinvestTemplate _viptemplate = Query(vt => { return vt.q_type == type; });
-        return _viptemplate;
+        return Query(vt => { return vt.q_type == type; });
     }
 }
