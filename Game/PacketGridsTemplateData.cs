@@ -97,11 +97,11 @@ public class PacketGridsTemplateData:TemplateDict<int, PacketGridsTemplate>
             PacketGridsTemplate template =data[i];
             // q_type 0 goes to the bag list and 1 to the warehouse list; any other value is left
             // out of both.
-            if (template.q_type == 0)
+            if (template.q_type == (int) BackpackTypeEnum.BackpackType_Bag)
             {
                 packageGridData.Add(template);
             }else
-            if (template.q_type == 1)
+            if (template.q_type == (int) com.proto.BagType.store)
             {
                 warehouseGridData.Add(template);
             }
