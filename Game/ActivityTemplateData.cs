@@ -11,8 +11,8 @@ public class ActivityTemplateData : TemplateDict<int, ActivityTemplate>
         {
             for (int i = 0; i < data.Length; i++)
             {
-                ActivityTemplate sideTask = data[i];
-                if (sideTask.finding != string.Empty)
+                ActivityTemplate activity = data[i];
+                if (activity.finding != string.Empty)
                 {
 
                 }

@@ -53,21 +53,21 @@ public class ArtifactTemplate : ITemplate<int>
     /// </summary>
     private string GetValueByOCCAndSex(string str, int occ, int sex)
     {
-        string[] temp = str.Split(';');
-        string rst = string.Empty;
-        if (temp.Length > 1)
+        string[] entries = str.Split(';');
+        string result = string.Empty;
+        if (entries.Length > 1)
         {
-            // The first matching entry wins; once rst is set, later entries are skipped.
-            for (int i = 0, max = temp.Length; i < max; i++)
+            // The first matching entry wins; once result is set, later entries are skipped.
+            for (int i = 0, max = entries.Length; i < max; i++)
             {
-                string[] Strs = temp[i].Split(',');
-                if (Strs.Length > 1)
+                string[] variants = entries[i].Split(',');
+                if (variants.Length > 1)
                 {
-                    for (int j = 0; j < Strs.Length; j++)
+                    for (int j = 0; j < variants.Length; j++)
                     {
-                        if (rst == string.Empty)
+                        if (result == string.Empty)
                         {
-                            rst = GetValue(Strs[j], occ, sex);
+                            result = GetValue(variants[j], occ, sex);
                         }
                         else
                         {
@@ -75,17 +75,17 @@ public class ArtifactTemplate : ITemplate<int>
                         }
                     }
                 }
-                else if (rst == string.Empty)
+                else if (result == string.Empty)
                 {
-                    rst = GetValue(Strs[0], occ, sex);
+                    result = GetValue(variants[0], occ, sex);
                 }
             }
         }
-        else if (temp.Length == 1 && rst == string.Empty)
+        else if (entries.Length == 1 && result == string.Empty)
         {
-            rst = GetValue(temp[0], occ, sex);
+            result = GetValue(entries[0], occ, sex);
         }
-        return rst;
+        return result;
     }
 
     //1:5023:0
@@ -141,24 +141,24 @@ public class ArtifactTemplate : ITemplate<int>
                 for (int i = 0, max = iconArry.Length; i < max; i++)
                 {
                     string iconStr = iconArry[i];
-                    string[] iconZoom = iconStr.Split(':');
-                    if (iconZoom.Length > 1)
+                    string[] iconParts = iconStr.Split(':');
+                    if (iconParts.Length > 1)
                     {
                         int tempOcc = 0;
-                        int.TryParse(iconZoom[0], out tempOcc);
+                        int.TryParse(iconParts[0], out tempOcc);
                         if (tempOcc == occ)
                         {
-                            return iconZoom[1];
+                            return iconParts[1];
                         }
                     }
                 }
             }
             else if (iconArry.Length == 1)
             {
-                string[] iconZoom = iconArry[0].Split(':');
-                if (iconZoom.Length > 1)
+                string[] iconParts = iconArry[0].Split(':');
+                if (iconParts.Length > 1)
                 {
-                    return iconZoom[1];
+                    return iconParts[1];
                 }
             }
         }
@@ -173,30 +173,30 @@ public class ArtifactTemplate : ITemplate<int>
     {
         if (q_name != string.Empty)
         {
-            string[] iconArry = q_name.Split(';');
-            if (iconArry.Length > 1)
+            string[] nameEntries = q_name.Split(';');
+            if (nameEntries.Length > 1)
             {
-                for (int i = 0, max = iconArry.Length; i < max; i++)
+                for (int i = 0, max = nameEntries.Length; i < max; i++)
                 {
-                    string iconStr = iconArry[i];
-                    string[] iconZoom = iconStr.Split(':');
-                    if (iconZoom.Length > 1)
+                    string nameEntry = nameEntries[i];
+                    string[] nameParts = nameEntry.Split(':');
+                    if (nameParts.Length > 1)
                     {
                         int tempOcc = 0;
-                        int.TryParse(iconZoom[0], out tempOcc);
+                        int.TryParse(nameParts[0], out tempOcc);
                         if (tempOcc == occ)
                         {
-                            return int.Parse(iconZoom[1]);
+                            return int.Parse(nameParts[1]);
                         }
                     }
                 }
             }
-            else if (iconArry.Length == 1)
+            else if (nameEntries.Length == 1)
             {
-                string[] iconZoom = iconArry[0].Split(':');
-                if (iconZoom.Length > 1)
+                string[] nameParts = nameEntries[0].Split(':');
+                if (nameParts.Length > 1)
                 {
-                    return int.Parse(iconZoom[1]);
+                    return int.Parse(nameParts[1]);
                 }
             }
         }

@@ -60,7 +60,7 @@ public class ArtifactTemplateData : TemplateDict<int, ArtifactTemplate>
 
     public static float GetEquipScale(int modelId)
     {
-        float per = 0;
+        float scale = 0;
 
         // The match is a plain substring test on the q_model text; the result is 0 when no row is
         // returned.
@@ -68,10 +68,10 @@ public class ArtifactTemplateData : TemplateDict<int, ArtifactTemplate>
 
         if (template != null)
         {
-            per = template.q_artifactscale;
+            scale = template.q_artifactscale;
         }
         
-        return per;
+        return scale;
     }
 
 }

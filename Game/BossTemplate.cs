@@ -44,14 +44,14 @@ public class BossTemplate : ITemplate<int>
         if (q_daily_entry == string.Empty)
             return 0;
 
-        string[] ids = q_daily_entry.Split(',');
-        for (int i = 0, cnt = ids.Length; i < cnt; ++i)
+        string[] entries = q_daily_entry.Split(',');
+        for (int i = 0, cnt = entries.Length; i < cnt; ++i)
         {
-            string id = ids[i];
-            if (id == string.Empty)
+            string entry = entries[i];
+            if (entry == string.Empty)
                 continue;
 
-            string[] args = id.Split(':');
+            string[] args = entry.Split(':');
             // Pairs without a colon are skipped; a non-numeric part throws.
             if (args.Length < 2)
                 continue;

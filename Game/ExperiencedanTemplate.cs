@@ -30,12 +30,12 @@ public class ExperiencedanTemplateData : TemplateDict<int, ExperiencedanTemplate
     /// </summary>
     public static int GetExp(int _level,int _type)
     {
-        int expandNum = 0;
+        int exp = 0;
         ExperiencedanTemplate template = Query(et => et.q_level == _level && et.q_type == _type);
         if (template != null)
         {
-            expandNum = template.q_exp;
+            exp = template.q_exp;
         }
-        return expandNum;
+        return exp;
     }
 }

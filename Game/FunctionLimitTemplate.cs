@@ -66,26 +66,26 @@ public class FunctionLimitTemplateData : TemplateDict<int, FunctionLimitTemplate
     /// Order to row, for rows with a non-zero Order. Both indexes are static and are rebuilt in
     /// OnFinished.
     /// </summary>
-    private static Dictionary<int, FunctionLimitTemplate> OrderIDList = new Dictionary<int, FunctionLimitTemplate>();
-    private static Dictionary<NewFunType, List<FunctionLimitTemplate>> FunctionList = new Dictionary<NewFunType, List<FunctionLimitTemplate>>();
+    private static Dictionary<int, FunctionLimitTemplate> functionByOrder = new Dictionary<int, FunctionLimitTemplate>();
+    private static Dictionary<NewFunType, List<FunctionLimitTemplate>> functionsByType = new Dictionary<NewFunType, List<FunctionLimitTemplate>>();
 
     public override void Clear()
     {
         base.Clear();
-        OrderIDList.Clear();
-        FunctionList.Clear();
+        functionByOrder.Clear();
+        functionsByType.Clear();
     }
 
     public static bool HasOrder(int order)
     {
-        return OrderIDList.ContainsKey(order);
+        return functionByOrder.ContainsKey(order);
     }
 
     public static FunctionLimitTemplate GetFunction(int order)
     {
-        if (OrderIDList.ContainsKey(order))
+        if (functionByOrder.ContainsKey(order))
         {
-            return OrderIDList[order];
+            return functionByOrder[order];
         }
         return null;
     }
@@ -147,9 +147,9 @@ public class FunctionLimitTemplateData : TemplateDict<int, FunctionLimitTemplate
     /// </summary>
     public static FunctionLimitTemplate GetNextOrderFunctionLimitTemplate(int orderid)
     {
-        if (OrderIDList.ContainsKey(orderid + 1))
+        if (functionByOrder.ContainsKey(orderid + 1))
         {
-            return OrderIDList[orderid + 1];
+            return functionByOrder[orderid + 1];
         }
         return null;
     }
@@ -159,8 +159,8 @@ public class FunctionLimitTemplateData : TemplateDict<int, FunctionLimitTemplate
     /// </summary>
     public static List<FunctionLimitTemplate> GetFunctionLimitTemplates(NewFunType funType)
     {
-        if (FunctionList.ContainsKey(funType))
-            return FunctionList[funType];
+        if (functionsByType.ContainsKey(funType))
+            return functionsByType[funType];
         return null;
     }
 
@@ -168,17 +168,17 @@ public class FunctionLimitTemplateData : TemplateDict<int, FunctionLimitTemplate
     {
         base.OnFinished();
         // Both indexes are emptied first, so a second load does not add duplicate rows.
-        FunctionList.Clear();
-        OrderIDList.Clear();
+        functionsByType.Clear();
+        functionByOrder.Clear();
 
         List<FunctionLimitTemplate> tempList = null;
         for (int i = 0; i < data.Length; i++)
         {
             var tempData = data[i];
-            if (!FunctionList.TryGetValue(tempData.Type, out tempList))
+            if (!functionsByType.TryGetValue(tempData.Type, out tempList))
             {
                 tempList = new List<FunctionLimitTemplate>();
-                FunctionList.Add(tempData.Type, tempList);
+                functionsByType.Add(tempData.Type, tempList);
             }
 
             // Guards against adding the same row object twice to its type list.
@@ -194,7 +194,7 @@ public class FunctionLimitTemplateData : TemplateDict<int, FunctionLimitTemplate
                 // only logged.
                 try
                 {
-                    OrderIDList.Add(tempData.Order, tempData);
+                    functionByOrder.Add(tempData.Order, tempData);
                 }
                 catch
                 {

@@ -38,18 +38,18 @@ public class GoodsItemUpStarData : TemplateDict<int, GoodsItemUpStar>
                 // Each cost string is split on ':'. Only exactly two parts are used, for example
                 // "1001:5" gives id 1001 and count 5. Otherwise the ints stay 0. int.Parse throws
                 // on text that is not a number, and Split throws when the string is null.
-                string[] goldCost = t.q_costgoodsid.Split(':');
-                string[] goodsCost = t.q_costgold.Split(':');
+                string[] goodsCost = t.q_costgoodsid.Split(':');
+                string[] goldCost = t.q_costgold.Split(':');
 
-                if(goldCost.Length==2)
-                {
-                    t.costGoodsId = int.Parse(goldCost[0]);
-                    t.costGoodsNum = int.Parse(goldCost[1]);
-                }
                 if(goodsCost.Length==2)
                 {
-                    t.costGoldId = int.Parse(goodsCost[0]);
-                    t.costGoldNum = int.Parse(goodsCost[1]);
+                    t.costGoodsId = int.Parse(goodsCost[0]);
+                    t.costGoodsNum = int.Parse(goodsCost[1]);
+                }
+                if(goldCost.Length==2)
+                {
+                    t.costGoldId = int.Parse(goldCost[0]);
+                    t.costGoldNum = int.Parse(goldCost[1]);
                 }
             }
         }

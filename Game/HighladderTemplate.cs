@@ -29,7 +29,7 @@ public class HighladderTemplateData : TemplateDict<int, HighladderTemplate>
         HighladderTemplate temp = GetTemplate(11);
         if(temp != null && !string.IsNullOrEmpty(temp.q_expup))
         {
-            int multiple = 0;
+            int wins = 0;
             float exp = 0;
             string[] expup = temp.q_expup.Split(';');
             for(int i = 0;i < expup.Length;++ i)
@@ -37,10 +37,10 @@ public class HighladderTemplateData : TemplateDict<int, HighladderTemplate>
                 string[] e = expup[i].Split(',');
                 if(e.Length > 1)
                 {
-                    // A failed parse leaves 0 in multiple, so win 0 can match a malformed entry.
-                    int.TryParse(e[0],out multiple);
+                    // A failed parse leaves 0 in wins, so win 0 can match a malformed entry.
+                    int.TryParse(e[0],out wins);
                     float.TryParse(e[1],out exp);
-                    if(multiple == win)
+                    if(wins == win)
                     {
                         return exp;
                     }

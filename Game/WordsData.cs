@@ -27,9 +27,9 @@ public class WordsTemplateData : TemplateDict<int, WordsTemplate>
     /// </summary>
     public static string GetFirstName()
     {
-        WordsTemplate _firstNameTem = GetTemplate(0);
-        if (_firstNameTem != null)
-            return _firstNameTem.q_values[UnityEngine.Random.Range(0, _firstNameTem.q_values.Length)];
+        WordsTemplate firstNames = GetTemplate(0);
+        if (firstNames != null)
+            return firstNames.q_values[UnityEngine.Random.Range(0, firstNames.q_values.Length)];
         return "Erorr";
     }
 
@@ -38,9 +38,9 @@ public class WordsTemplateData : TemplateDict<int, WordsTemplate>
     /// </summary>
     public static string GetLastName(int sex)
     {
-        WordsTemplate _lastNameTem = GetTemplate(sex);
-        if (_lastNameTem != null)
-            return _lastNameTem.q_values[UnityEngine.Random.Range(0, _lastNameTem.q_values.Length)];
+        WordsTemplate lastNames = GetTemplate(sex);
+        if (lastNames != null)
+            return lastNames.q_values[UnityEngine.Random.Range(0, lastNames.q_values.Length)];
         return "Erorr";
     }
 
@@ -57,16 +57,16 @@ public class WordsTemplateData : TemplateDict<int, WordsTemplate>
     public static bool CheckWords(string str, out string newWords)
     {
         newWords = str;
-        WordsTemplate badWord = GetTemplate(3);
-        if (badWord == null) return false;
+        WordsTemplate badWordsRow = GetTemplate(3);
+        if (badWordsRow == null) return false;
         bool hasBadWords = false;
-        string badword;
-        for(int i = 0; i < badWord.q_values.Length; i++)
+        string word;
+        for(int i = 0; i < badWordsRow.q_values.Length; i++)
         {
-            badword = badWord.q_values[i];
-            if(!string.IsNullOrEmpty(badword) && newWords.Contains(badWord.q_values[i]))
+            word = badWordsRow.q_values[i];
+            if(!string.IsNullOrEmpty(word) && newWords.Contains(badWordsRow.q_values[i]))
             {   
-                newWords = newWords.Replace(badword, GetReplace(badword.Length));
+                newWords = newWords.Replace(word, GetReplace(word.Length));
                 hasBadWords = true;
             }
         }
@@ -78,11 +78,11 @@ public class WordsTemplateData : TemplateDict<int, WordsTemplate>
     /// </summary>
     public static bool CheckWords(string str)
     {
-        WordsTemplate badWord = GetTemplate(3);
-        if (badWord == null) return false;
-        for (int i = 0; i < badWord.q_values.Length; i++)
+        WordsTemplate badWordsRow = GetTemplate(3);
+        if (badWordsRow == null) return false;
+        for (int i = 0; i < badWordsRow.q_values.Length; i++)
         {
-            if (!string.IsNullOrEmpty(badWord.q_values[i]) && str.Contains(badWord.q_values[i]))
+            if (!string.IsNullOrEmpty(badWordsRow.q_values[i]) && str.Contains(badWordsRow.q_values[i]))
             {
                 return true;
             }
