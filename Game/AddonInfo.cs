@@ -83,23 +83,23 @@ public class AddonInfo
             return null;
         }
 
-        int sout;
+        int parsed;
         AddonInfo addonInfo = new AddonInfo();
 
         // 属性类型
-        if (int.TryParse(infoArr[0], out sout))
+        if (int.TryParse(infoArr[0], out parsed))
         {
-            addonInfo.type = sout;
+            addonInfo.type = parsed;
         }
         // 值1
-        if (int.TryParse(infoArr[1], out sout))
+        if (int.TryParse(infoArr[1], out parsed))
         {
-            addonInfo.min = sout;
+            addonInfo.min = parsed;
         }
         // 值2
-        if (infoArr.Length > 2 && int.TryParse(infoArr[2], out sout))
+        if (infoArr.Length > 2 && int.TryParse(infoArr[2], out parsed))
         {
-            addonInfo.max = sout;
+            addonInfo.max = parsed;
         }
 
         // 物理组

@@ -37,9 +37,9 @@ public class CompoundTemplateData : TemplateDict<int, CompoundTemplate>
             string[] tComposeArr = ct.q_composegoods.Split(',');
             for (int k = 0, cnt = tComposeArr.Length; k < cnt; k++)
             {
-                string tArray = tComposeArr[k];
+                string entry = tComposeArr[k];
 
-                string[] tIDAndNum = tArray.Split(':');
+                string[] tIDAndNum = entry.Split(':');
                 // Parts without a colon are ignored; non-numeric ids or counts throw.
                 if (tIDAndNum.Length > 1)
                 {

@@ -27,9 +27,9 @@ public class DecompoundTemplate : ITemplate<int>
         string[] oArr = q_obtaingoods.Split(',');
         for (int k = 0, cnt = oArr.Length; k < cnt; k++)
         {
-            string oarray = oArr[k];
+            string entry = oArr[k];
 
-            string[] oIDAndNum = oarray.Split(':');
+            string[] oIDAndNum = entry.Split(':');
             if (oIDAndNum.Length > 1)
             {
                 int oGoodsID = int.Parse(oIDAndNum[0]);

@@ -18,10 +18,10 @@ public class EmojiTemplateData : TemplateDict<int, EmojiTemplate>
     public static string AnalysisBrow(string str)
     {
         string icon = string.Empty;
-        Dictionary<int, EmojiTemplate>.Enumerator lv = TemplateDict<int, EmojiTemplate>.GetDataMap().GetEnumerator();
-        while (lv.MoveNext())
+        Dictionary<int, EmojiTemplate>.Enumerator iter = TemplateDict<int, EmojiTemplate>.GetDataMap().GetEnumerator();
+        while (iter.MoveNext())
         {
-            EmojiTemplate value = lv.Current.Value;
+            EmojiTemplate value = iter.Current.Value;
             if (value.q_analysis.Contains(str))
             {
                 icon = value.q_icon;
@@ -36,10 +36,10 @@ public class EmojiTemplateData : TemplateDict<int, EmojiTemplate>
     /// </summary>
     public static EmojiTemplate GetBrowTemplate(string str)
     {
-        Dictionary<int, EmojiTemplate>.Enumerator lv = TemplateDict<int, EmojiTemplate>.GetDataMap().GetEnumerator();
-        while (lv.MoveNext())
+        Dictionary<int, EmojiTemplate>.Enumerator iter = TemplateDict<int, EmojiTemplate>.GetDataMap().GetEnumerator();
+        while (iter.MoveNext())
         {
-            EmojiTemplate value = lv.Current.Value;
+            EmojiTemplate value = iter.Current.Value;
             if (value.q_analysis.Contains(str))
             {
                 return value;
@@ -53,10 +53,10 @@ public class EmojiTemplateData : TemplateDict<int, EmojiTemplate>
     /// </summary>
     public static EmojiTemplate GetBrowXMLByIcon(string str)
     {
-        Dictionary<int, EmojiTemplate>.Enumerator lv = TemplateDict<int, EmojiTemplate>.GetDataMap().GetEnumerator();
-        while (lv.MoveNext())
+        Dictionary<int, EmojiTemplate>.Enumerator iter = TemplateDict<int, EmojiTemplate>.GetDataMap().GetEnumerator();
+        while (iter.MoveNext())
         {
-            EmojiTemplate value = lv.Current.Value;
+            EmojiTemplate value = iter.Current.Value;
             if (value.q_icon.Contains(str))
             {
                 return value;

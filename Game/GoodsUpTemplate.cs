@@ -72,7 +72,7 @@ public class GoodsUpTemplateData : TemplateDict<int, GoodsUpTemplate>
                 // Every row gets a dictionary, even with an empty q_property, so GetAttackValue
                 // can always iterate it.
                 info.additionIndex = new Dictionary<EGOODS_ADDON_PRO, AddonInfo>();
-                List<AddonInfo> temp = new List<AddonInfo>();
+                List<AddonInfo> additions = new List<AddonInfo>();
 
                 if (!string.IsNullOrEmpty(info.q_property))
                 {
@@ -85,21 +85,21 @@ public class GoodsUpTemplateData : TemplateDict<int, GoodsUpTemplate>
                         AddonInfo addonInfo = AddonInfo.ParsingStr(propertyStr);
                         if (addonInfo != null)
                         {
-                            temp.Add(addonInfo);
+                            additions.Add(addonInfo);
                         }
                     }
 
                     // When one stat type is listed twice, the later entry replaces the earlier
                     // one.
-                    for (int j = 0; j < temp.Count; j++)
+                    for (int j = 0; j < additions.Count; j++)
                     {
-                        if (info.additionIndex.ContainsKey((EGOODS_ADDON_PRO)temp[j].type))
+                        if (info.additionIndex.ContainsKey((EGOODS_ADDON_PRO)additions[j].type))
                         {
-                            info.additionIndex[(EGOODS_ADDON_PRO)temp[j].type] = temp[j];
+                            info.additionIndex[(EGOODS_ADDON_PRO)additions[j].type] = additions[j];
                         }
                         else
                         {
-                            info.additionIndex.Add((EGOODS_ADDON_PRO)temp[j].type, temp[j]);
+                            info.additionIndex.Add((EGOODS_ADDON_PRO)additions[j].type, additions[j]);
                         }
                     }
                 }

@@ -29,24 +29,24 @@ public class RuneItemTemplate : ITemplate<int>
         resolveExp= 0;
         if (!string.IsNullOrEmpty(q_resolve_item))
         {
-            string[] temp1= q_resolve_item.Split(';');
-            string _temp;
-            string[] _temp2;
+            string[] entries= q_resolve_item.Split(';');
+            string entry;
+            string[] parts;
             int _prop = 0;
             int _count = 0;
-            for (int i = 0; i < temp1.Length; i++)
+            for (int i = 0; i < entries.Length; i++)
             {
-                _temp = temp1[i];
-                _temp2 = _temp.Split(',');
-                if (_temp2.Length>0)
+                entry = entries[i];
+                parts = entry.Split(',');
+                if (parts.Length>0)
                 {
                     // A pair that fails to parse keeps the previous pair's values, since these
                     // variables are not reset on each pass.
-                    int.TryParse(_temp2[0],out _prop);
+                    int.TryParse(parts[0],out _prop);
                 }
-                if (_temp2.Length > 1)
+                if (parts.Length > 1)
                 {
-                    int.TryParse(_temp2[1], out _count);
+                    int.TryParse(parts[1], out _count);
                 }
                 if (_prop == 1117001)
                 {

@@ -111,58 +111,58 @@ public class SuitTemplateData : TemplateDict<int, SuitTemplate>
         base.OnFinished();
         for (int i = 0; i < data.Length; i++)
         {
-            SuitTemplate _temp = data[i];
+            SuitTemplate suit = data[i];
 
             //属性解析	
-            _temp.suitAddonDic = new Dictionary<EGOODS_ADDON_PRO, AddonInfo>();
-            List<AddonInfo> _list = new List<AddonInfo>();
+            suit.suitAddonDic = new Dictionary<EGOODS_ADDON_PRO, AddonInfo>();
+            List<AddonInfo> addons = new List<AddonInfo>();
             // A null q_suitproperty passes this check and then throws on Split.
-            if (_temp.q_suitproperty != "0")
+            if (suit.q_suitproperty != "0")
             {
-                string[] array = _temp.q_suitproperty.Split(',');
+                string[] array = suit.q_suitproperty.Split(',');
                 for (int j = 0, len = array.Length; j < len; j++)
                 {
-                    _list.Add(AddonInfo.ParsingStr(array[j]));
+                    addons.Add(AddonInfo.ParsingStr(array[j]));
                 }
 
-                for (int j = 0; j < _list.Count; j++)
+                for (int j = 0; j < addons.Count; j++)
                 {
-                    if (_temp.suitAddonDic.ContainsKey((EGOODS_ADDON_PRO)_list[j].type))
+                    if (suit.suitAddonDic.ContainsKey((EGOODS_ADDON_PRO)addons[j].type))
                     {
                         // When a property type repeats, the later entry replaces the earlier one.
-                        _temp.suitAddonDic[(EGOODS_ADDON_PRO)_list[j].type] = _list[j];
+                        suit.suitAddonDic[(EGOODS_ADDON_PRO)addons[j].type] = addons[j];
                     }
                     else
                     {
-                        _temp.suitAddonDic.Add((EGOODS_ADDON_PRO)_list[j].type, _list[j]);
+                        suit.suitAddonDic.Add((EGOODS_ADDON_PRO)addons[j].type, addons[j]);
                     }
                 }
             }
 
             //百分比套装加成
-            _temp.suitPercentAddonDic = new Dictionary<EGOODS_ADDON_PRO, AddonInfo>();
-            if (!string.IsNullOrEmpty(_temp.q_percent_ability) && _temp.q_percent_ability != "0")
+            suit.suitPercentAddonDic = new Dictionary<EGOODS_ADDON_PRO, AddonInfo>();
+            if (!string.IsNullOrEmpty(suit.q_percent_ability) && suit.q_percent_ability != "0")
             {
-                string[] array = _temp.q_percent_ability.Split(',');
+                string[] array = suit.q_percent_ability.Split(',');
                 for (int j = 0, len = array.Length; j < len; j++)
                 {
                     AddonInfo info = AddonInfo.ParsingStr(array[j]);
-                    if (_temp.suitPercentAddonDic.ContainsKey((EGOODS_ADDON_PRO)info.type))
+                    if (suit.suitPercentAddonDic.ContainsKey((EGOODS_ADDON_PRO)info.type))
                     {
-                        _temp.suitPercentAddonDic[(EGOODS_ADDON_PRO)info.type] = info;
+                        suit.suitPercentAddonDic[(EGOODS_ADDON_PRO)info.type] = info;
                     }
                     else
                     {
-                        _temp.suitPercentAddonDic.Add((EGOODS_ADDON_PRO)info.type, info);
+                        suit.suitPercentAddonDic.Add((EGOODS_ADDON_PRO)info.type, info);
                     }
                 }
             }
 
             //拆分部件：名称
-            _temp.suitPosNameDic = new Dictionary<int, int>();
-            if (_temp.q_suititem != "0" && _temp.q_suititem != string.Empty)
+            suit.suitPosNameDic = new Dictionary<int, int>();
+            if (suit.q_suititem != "0" && suit.q_suititem != string.Empty)
             {
-                var array = _temp.q_suititem.Split(',');
+                var array = suit.q_suititem.Split(',');
                 for (int j = 0, len = array.Length; j < len; j++)
                 {
                     string _str = array[j];
@@ -173,23 +173,23 @@ public class SuitTemplateData : TemplateDict<int, SuitTemplate>
                     int _pos = int.Parse(single[0]);
                     int _name = int.Parse(single[1]);
 
-                    if (!_temp.suitPosNameDic.ContainsKey(_pos))
+                    if (!suit.suitPosNameDic.ContainsKey(_pos))
                     {
-                        _temp.suitPosNameDic.Add(_pos, _name);
+                        suit.suitPosNameDic.Add(_pos, _name);
                     }
                 }
             }
 
             //激活技能list
-            _temp.activeSkillList = new List<int>();
-            if (_temp.q_suitskill != "0" && _temp.q_suitskill != string.Empty)
+            suit.activeSkillList = new List<int>();
+            if (suit.q_suitskill != "0" && suit.q_suitskill != string.Empty)
             {
-                string[] array = _temp.q_suitskill.Split(',');
+                string[] array = suit.q_suitskill.Split(',');
 
                 for (int j = 0, len = array.Length; j < len; j++)
                 {
                     // Any non-numeric id throws and stops the load for the remaining rows.
-                    _temp.activeSkillList.Add(int.Parse(array[j]));
+                    suit.activeSkillList.Add(int.Parse(array[j]));
                 }
             }
         }

@@ -30,7 +30,7 @@ public class TotalstarTemplate : ITemplate<int>
     public void Init()
     {
         additionIndex = new Dictionary<EGOODS_ADDON_PRO, AddonInfo>();
-        List<AddonInfo> _list2 = new List<AddonInfo>();
+        List<AddonInfo> additions = new List<AddonInfo>();
         // Unlike the other tables, only null or empty is skipped here; the text "0" is sent to
         // AddonInfo.ParsingStr.
         if (!String.IsNullOrEmpty(q_attribute))
@@ -39,18 +39,18 @@ public class TotalstarTemplate : ITemplate<int>
 
             for (int j = 0, len = array.Length; j < len; j++)
             {
-                _list2.Add(AddonInfo.ParsingStr(array[j]));
+                additions.Add(AddonInfo.ParsingStr(array[j]));
             }
 
-            for (int j = 0; j < _list2.Count; j++)
+            for (int j = 0; j < additions.Count; j++)
             {
-                if (additionIndex.ContainsKey((EGOODS_ADDON_PRO)_list2[j].type))
+                if (additionIndex.ContainsKey((EGOODS_ADDON_PRO)additions[j].type))
                 {
-                    additionIndex[(EGOODS_ADDON_PRO)_list2[j].type] = _list2[j];
+                    additionIndex[(EGOODS_ADDON_PRO)additions[j].type] = additions[j];
                 }
                 else
                 {
-                    additionIndex.Add((EGOODS_ADDON_PRO)_list2[j].type, _list2[j]);
+                    additionIndex.Add((EGOODS_ADDON_PRO)additions[j].type, additions[j]);
                 }
             }
         }

@@ -28,10 +28,10 @@ public class UpTargetTemplate : ITemplate<int>
         List<AddonInfo> additions = new List<AddonInfo>();
         if (!string.IsNullOrEmpty(this.q_property))
         {
-            string[] s1 = this.q_property.Split(new char[] { ',' });
-            for (int i = 0, imax = s1.Length; i < imax; i++)
+            string[] entries = this.q_property.Split(new char[] { ',' });
+            for (int i = 0, imax = entries.Length; i < imax; i++)
             {
-                additions.Add(AddonInfo.ParsingStr(s1[i]));
+                additions.Add(AddonInfo.ParsingStr(entries[i]));
             }
             for (int i = 0; i < additions.Count; ++i)
             {

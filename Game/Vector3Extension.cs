@@ -10,18 +10,18 @@ public static class Vector3Extension
     /// </summary>
     public static Vector3 ParseVector3(this string strVector3)
     {
-        Vector3 _ret = Vector3.zero;
+        Vector3 result = Vector3.zero;
         try
         {
-            string[] tempList = strVector3.Split(',');
-            if (tempList.Length < 3)
-                return _ret;
-            _ret = new Vector3(float.Parse(tempList[0]), float.Parse(tempList[1]), float.Parse(tempList[2]));
+            string[] parts = strVector3.Split(',');
+            if (parts.Length < 3)
+                return result;
+            result = new Vector3(float.Parse(parts[0]), float.Parse(parts[1]), float.Parse(parts[2]));
         }
         catch (Exception)
         {
         }
-        return _ret;
+        return result;
     }
 
     public static Vector3 ParseVector3(this proto.Vector3 _vector3)
