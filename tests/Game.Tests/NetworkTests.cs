@@ -220,7 +220,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AClearedReceiveBufferIsEmpty()
+        public void AClearedOrWhollyReadReceiveBufferIsEmpty()
         {
             // BaseNet clears its buffer for each connection; a cleared buffer read as full would
             // cut the next connection's bytes into empty frames.
@@ -230,6 +230,11 @@ namespace Game.Tests
             Assert.Equal(0, buffer.Available);
             buffer.Write(BaseNet.Frame(7, new byte[] { 1 }));
             Assert.Equal(9, buffer.Available);
+
+            // A read of every byte of a full buffer leaves it empty.
+            buffer.Write(new byte[7]);
+            buffer.Read(16);
+            Assert.Equal(0, buffer.Available);
         }
 
         /// <summary>The describes of the answers to that many requests, from a server with one tier of that describe.</summary>

@@ -158,9 +158,9 @@ namespace quarenia.core
                     curPos = value;
                 }
 
-                // readOver is only updated while data remains. When the positions already meet,
-                // the flag keeps its last value.
-                if (this.readPos != this.WritePos)
+                // readOver is updated while data remains. When the positions already meet, it is
+                // updated only on a full buffer by a read that moves the position a whole lap.
+                if (this.readPos != this.WritePos || !this.readOver && value != this.readPos)
                 {
                     this.readOver = curPos == this.WritePos;
                 }
