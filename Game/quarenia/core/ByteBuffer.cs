@@ -421,9 +421,8 @@ namespace quarenia.core
 
                     this.WritePos += size;
                 }
+                this.readOver = false;
             }
-            // This is set outside the lock.
-            this.readOver = false;
         }
     }
 }
