@@ -89,8 +89,11 @@ namespace Game.Tests
             Assert.True(Frames(() => results.Count == 4));
             AssetLoader.LoadAsset<TextAsset>("Main", "t_none", t => results.Add(t == null ? "null" : t.text), null, true, failed);
             Assert.True(Frames(() => results.Count == 6));
+            // The routine joins a load of the text, which is not a material.
+            AssetLoader.LoadAsset<TextAsset>("Main", "t_x", t => results.Add(t.text));
+            Assert.True(Run(AssetLoader.LoadAssetAsync<Material>("Main", "t_x", m => results.Add("material"), null, true, failed)));
 
-            Assert.Equal(new[] { "null", "failed", "null", "failed", "null", "failed" }, results);
+            Assert.Equal(new[] { "null", "failed", "null", "failed", "null", "failed", "main", "failed" }, results);
         }
 
         [Fact]

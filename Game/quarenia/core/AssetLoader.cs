@@ -425,6 +425,8 @@ namespace quarenia.core
                         if (Debug.unityLogger.logEnabled)
                             Debug.LogErrorFormat("Can't LoadAsset asset [{0}], load asset [{1}] type [{2}] is different with {3}",
                                 assetName, asset.name, asset.GetType().Name, typeof(T).Name);
+                        if (FailCallback != null)
+                            FailCallback();
                     }
                 }
                 else
