@@ -226,6 +226,11 @@ namespace Game.Tests
                 new[] { "t_same", "t_changed", "t_shipped", "t_nohash", "t_new" }.Select(type));
             AssetLoader.SetUpdateAssetNames(" T_Same , ,t_shipped");
             Assert.Equal(new[] { "WWW new", "WWW new" }, new[] { "t_same", "t_shipped" }.Select(type));
+
+            // A full package takes the shipped manifest.
+            AssetLoader.FullPackage = true;
+            Assert.True(Run(AssetLoader.LoadManifest("t_m6", "6", m => loaded = m)));
+            Assert.Equal(new[] { "t_same.unity3d", "t_changed.unity3d", "t_shipped.unity3d", "t_nohash.unity3d" }, loaded.GetAllAssetBundles());
         }
 
         [Fact]

@@ -556,7 +556,11 @@ namespace quarenia.core
                     {
                         GameAsset.streamAssetBundleManifest = localAsset as AssetBundleManifest;
                         if (GameAsset.assetBundleManifest == null)
+                        {
                             GameAsset.assetBundleManifest = GameAsset.streamAssetBundleManifest;
+                            if (onLoaded != null)
+                                onLoaded(GameAsset.assetBundleManifest);
+                        }
                     }
                     else
                     {
