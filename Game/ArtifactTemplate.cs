@@ -91,7 +91,7 @@ public class ArtifactTemplate : ITemplate<int>
     //1:5023:0
     private string GetValue(string str, int occ, int sex)
     {
-        // Entries are occ:sex:value, and 0 in occ or sex matches anything, so "2:0:7" gives "7"
+        // Entries are occ:value:sex, and 0 in occ or sex matches anything, so "2:7:0" gives "7"
         // for occ 2 with either sex.
         int c_occ = 0;
         int c_sex = 0;
@@ -101,19 +101,19 @@ public class ArtifactTemplate : ITemplate<int>
             // A field that fails to parse stays 0 and so acts as a wildcard; fields after the
             // third are ignored.
             int.TryParse(temp[0], out c_occ);
-            int.TryParse(temp[1], out c_sex);
+            int.TryParse(temp[2], out c_sex);
             if (c_occ == occ || c_occ == 0)
             {
                 if (c_sex == sex || c_sex == 0)
                 {
-                    return temp[2];
+                    return temp[1];
                 }
             }
         }
         return string.Empty;
     }
     /// <summary>
-    /// 0 when q_model is empty, nothing matches or the value is not an integer; "1:0:5;2:0:6" with
+    /// 0 when q_model is empty, nothing matches or the value is not an integer; "1:5:0;2:6:0" with
     /// occ 2 gives 6.
     /// </summary>
     public int GetModleID(int occ, int sex)

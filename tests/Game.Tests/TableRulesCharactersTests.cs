@@ -119,8 +119,8 @@ namespace Game.Tests
         {
             Tables.Load(
                 "ArtifactTemplate", Tables.Csv("q_id,q_type,s_type,q_model,q_name,q_icon,q_artifactscale",
-                    "701,3,1,1:0:5031;2:1:5032,1:9001;2:9002,1:icon_a;2:icon_b,1.5",
-                    "702,4,2,0:0:6000,0:9003,0:icon_c,2"),
+                    "701,3,1,1:5031:0;2:5032:1,1:9001;2:9002,1:icon_a;2:icon_b,1.5",
+                    "702,4,2,0:6000:0,0:9003,0:icon_c,2"),
                 "ArtifactdrugsTemplate", Tables.Csv("q_id,q_type,q_num", "801,1,5", "802,1,6", "803,2,7"));
 
             Assert.Equal(701, ArtifactTemplateData.artifactDic[EArtifactUIType.EAUT_Artifact][3][701].q_id);
